@@ -1,7 +1,6 @@
 namespace EPOSReports {
     using System;
     using DevExpress.XtraReports.UI;
-    using DevExpress.DataAccess.ImplementationHelpers;
     using System.ComponentModel;
     
     

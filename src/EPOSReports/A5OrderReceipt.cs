@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using DevExpress.DataAccess.Sql;
 using DevExpress.XtraReports.UI;
 
 namespace EPOSReports

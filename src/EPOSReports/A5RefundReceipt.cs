@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using DevExpress.XtraReports.Parameters;
-using DevExpress.Data.Linq;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
 

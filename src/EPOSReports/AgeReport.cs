@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using DevExpress.XtraReports.Parameters;
-using DevExpress.Data.Linq;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
 

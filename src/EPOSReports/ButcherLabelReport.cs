@@ -5,9 +5,7 @@ using System.ComponentModel;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.Parameters;
-using DevExpress.DataAccess.Sql;
 using DevExpress.DataAccess.ObjectBinding;
-using DevExpress.Data.Filtering;
 
 namespace EPOSReports
 {

@@ -4,10 +4,7 @@ using System.ComponentModel;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.Parameters;
-using DevExpress.DataAccess.Sql;
 using DevExpress.DataAccess.ObjectBinding;
-using DevExpress.Data.Filtering;
-using DevExpress.XtraReports.UserDesigner;
 
 
 namespace EPOSReports

@@ -2,7 +2,6 @@ using Common;
 using System.Collections.Generic;
 using POSReports;
 using DevExpress.XtraReports.UI;
-using Common.POS_Classes;
 using POSReports.EndOfTheDayClasses;
 using Dapper;
 using Common.Customer_Classes;

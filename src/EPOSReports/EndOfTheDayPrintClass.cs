@@ -116,7 +116,7 @@ namespace EPOSReports
             }
             else
             {
-                SaleAnalysisReport report = new SaleAnalysisReport()
+                Sale_Reports.SaleAnalysisReport report = new Sale_Reports.SaleAnalysisReport()
                 {
                 };
                 report.Parameters["Currency"].Value = Currency;
@@ -142,7 +142,7 @@ namespace EPOSReports
 
             if (ReportSize == "A4")
             {
-                CashUpReport report = new CashUpReport()
+                Sale_Reports.CashUpReport report = new Sale_Reports.CashUpReport()
                 {
                 };
                 report.Parameters["Currency"].Value = Currency;
@@ -157,7 +157,7 @@ namespace EPOSReports
             }
             else
             {
-                CashUpReport report = new CashUpReport()
+                Sale_Reports.CashUpReport report = new Sale_Reports.CashUpReport()
                 {
                 };
                 report.Parameters["Currency"].Value = Currency;
@@ -183,7 +183,7 @@ namespace EPOSReports
 
             if (ReportSize == "A4")
             {
-                UserSaleReport report = new UserSaleReport()
+                Sale_Reports.UserSaleReport report = new Sale_Reports.UserSaleReport()
                 {
                 };
                 report.Parameters["Currency"].Value = Currency;
@@ -198,7 +198,7 @@ namespace EPOSReports
             }
             else
             {
-                UserSaleReport report = new UserSaleReport()
+                Sale_Reports.UserSaleReport report = new Sale_Reports.UserSaleReport()
                 {
                 };
                 report.Parameters["Currency"].Value = Currency;
@@ -239,7 +239,7 @@ namespace EPOSReports
             }
             else
             {
-                HourlySaleReport report = new HourlySaleReport()
+                Sale_Reports.HourlySaleReport report = new Sale_Reports.HourlySaleReport()
                 {
                 };
                 report.Parameters["Currency"].Value = Currency;
@@ -280,7 +280,7 @@ namespace EPOSReports
             }
             else
             {
-                TopSellingSaleAnalysisReport report = new TopSellingSaleAnalysisReport()
+                Sale_Reports.TopSellingSaleAnalysisReport report = new Sale_Reports.TopSellingSaleAnalysisReport()
                 {
                 };
                 report.Parameters["Currency"].Value = Currency;
@@ -306,7 +306,7 @@ namespace EPOSReports
 
             if (ReportSize == "A4")
             {
-                UserWageReport report = new UserWageReport()
+                Sale_Reports.Sale_Reports.UserWageReport report = new Sale_Reports.Sale_Reports.UserWageReport()
                 {
                 };
                 report.Parameters["Currency"].Value = Currency;
@@ -321,7 +321,7 @@ namespace EPOSReports
             }
             else
             {
-                UserWageReport report = new UserWageReport()
+                Sale_Reports.Sale_Reports.UserWageReport report = new Sale_Reports.Sale_Reports.UserWageReport()
                 {
                 };
                 report.Parameters["Currency"].Value = Currency;
@@ -365,7 +365,7 @@ namespace EPOSReports
             }
             else
             {
-                LowStockReport report = new LowStockReport()
+                Sale_Reports.Sale_Reports.LowStockReport report = new Sale_Reports.Sale_Reports.LowStockReport()
                 {
                 };
                 report.Parameters["Currency"].Value = Currency;

@@ -543,7 +543,7 @@ namespace EPOSReports
             }
             else if (ReportSize == "A4")
             {
-                A4QOrderReport xtraReport = new A4QOrderReport();
+                _58mm_Reprts.A4QOrderReport xtraReport = new _58mm_Reprts.A4QOrderReport();
                 try
                 {
                     xtraReport.Parameters["Currency"].Value = Currency;

@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using DevExpress.XtraReports.UI;
 using System.Linq;
 using System.Collections.Generic;
-using EPOSReports.Enums;
 using Common;
 using static Common.ProductsClasses;
 using DevExpress.XtraReports.Parameters;

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using DevExpress.Data;
 using DevExpress.DataAccess.ObjectBinding;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports;

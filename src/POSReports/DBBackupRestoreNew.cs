@@ -1,5 +1,4 @@
 using Common;
-using DevExpress.DataAccess.Sql;
 using System.Data.SqlClient;
 
 namespace POSReports;

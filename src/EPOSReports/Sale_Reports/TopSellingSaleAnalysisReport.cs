@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using DevExpress.XtraReports.UI;
-using DevExpress.DataAccess.Sql;
 namespace EPOSReports.Sale_Reports
 {
     public partial class TopSellingSaleAnalysisReport : DevExpress.XtraReports.UI.XtraReport

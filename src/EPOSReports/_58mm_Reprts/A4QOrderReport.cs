@@ -260,7 +260,7 @@ public class A4QOrderReport : XtraReport
         this.ShowLine = reportInitializer.GetParameter("ShowLine");
         this.objectDataSource1 = reportInitializer.GetDataSource<DevExpress.DataAccess.ObjectBinding.ObjectDataSource>("objectDataSource1");
         this.objectDataSource2 = reportInitializer.GetDataSource<DevExpress.DataAccess.ObjectBinding.ObjectDataSource>("objectDataSource2");
-        this.objectDataSource2.DataSource = typeof(EPOSReports._58mm_Reprts.MainOrderQ);
+        this.objectDataSource2.DataSource = typeof(EPOSReports.MainOrderQ);
         this.SubTot = reportInitializer.GetCalculatedField("SubTot");
     }
 

@@ -1,4 +1,3 @@
-using DataLayer.DataAccess.HelperClasses;
 using DevExpress.XtraReports.UI;
 
 namespace EPOSReports.Sale_Reports.Sale_Reports

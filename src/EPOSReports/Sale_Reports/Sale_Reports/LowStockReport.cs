@@ -250,7 +250,7 @@ namespace EPOSReports.Sale_Reports.Sale_Reports
             this.Type = reportInitializer.GetParameter("Type");
             this.objectDataSource1 = reportInitializer.GetDataSource<DevExpress.DataAccess.ObjectBinding.ObjectDataSource>("objectDataSource1");
 
-            this.objectDataSource1.DataSource = typeof(EPOSReports.Sale_Reports.Sale_Reports.MainLowStock);
+            this.objectDataSource1.DataSource = typeof(EPOSReports.MainLowStock);
         }
 
 

@@ -338,7 +338,7 @@ namespace EPOSReports.Sale_Reports.Sale_Reports
             this.Currency = reportInitializer.GetParameter("Currency");
 
             this.saleAnalysisBindingSource = reportInitializer.GetDataSource<DevExpress.DataAccess.ObjectBinding.ObjectDataSource>("saleAnalysisBindingSource");
-            saleAnalysisBindingSource.DataSource = typeof(EPOSReports.Sale_Reports.Sale_Reports.MainSaleAnylysis);
+            saleAnalysisBindingSource.DataSource = typeof(EPOSReports.MainSaleAnylysis);
         }
 
     }

@@ -1,7 +1,6 @@
 namespace EPOSReports._58mm_Reprts.Sale_Reports
 {
     using DevExpress.DataAccess.ObjectBinding;
-    using DevExpress.Data.Filtering;
     using System.ComponentModel;
     using System.Windows.Forms;
 

@@ -166,7 +166,7 @@ namespace EPOSReports._58mm_Reprts.Sale_Reports
             Currency = e.GetParameter("Currency");
             saleAnalysisBindingSource = e.GetDataSource<DevExpress.DataAccess.ObjectBinding.ObjectDataSource>("saleAnalysisBindingSource");
             objectDataSource1 = e.GetDataSource<DevExpress.DataAccess.ObjectBinding.ObjectDataSource>("objectDataSource1");
-            objectDataSource1.DataSource = typeof(EPOSReports._58mm_Reprts.Sale_Reports.MainSaleAnylysis);
+            objectDataSource1.DataSource = typeof(EPOSReports.MainSaleAnylysis);
         }
 
         #endregion 设计器相关

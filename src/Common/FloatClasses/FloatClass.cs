@@ -1,0 +1,8 @@
+namespace Common.FloatClasses;
+
+/// <summary>
+/// One row of the float report (MainFloatClass.floatLst).
+/// </summary>
+public class FloatClass
+{
+}

@@ -1,0 +1,9 @@
+namespace EPOSReports
+{
+    /// <summary>
+    /// An entry of MainJobToken.jobClassReps; no report binds MainJobToken.
+    /// </summary>
+    public class JobTokenClass
+    {
+    }
+}

@@ -1,0 +1,40 @@
+using DevExpress.DataAccess.ObjectBinding;
+using DevExpress.XtraReports;
+using DevExpress.XtraReports.Parameters;
+using DevExpress.XtraReports.UI;
+
+namespace EPOSReports.Label_Reports
+{
+    /// <summary>
+    /// Ql700 landscape product label.
+    /// </summary>
+    public class ReportQl700 : DevExpress.XtraReports.UI.XtraReport
+    {
+        private TopMarginBand TopMargin;
+        private BottomMarginBand BottomMargin;
+        private DetailBand Detail;
+        private ReportHeaderBand ReportHeader;
+        private ObjectDataSource objectDataSource1;
+        private Parameter Currency;
+
+        public ReportQl700()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            var initializer = new ReportInitializer(this, "EPOSReports.Label Reports.ReportQl700.vsrepx");
+
+            TopMargin = initializer.GetControl<TopMarginBand>("TopMargin");
+            BottomMargin = initializer.GetControl<BottomMarginBand>("BottomMargin");
+            Detail = initializer.GetControl<DetailBand>("Detail");
+            ReportHeader = initializer.GetControl<ReportHeaderBand>("ReportHeader");
+
+            Currency = initializer.GetParameter("Currency");
+
+            objectDataSource1 = initializer.GetDataSource<ObjectDataSource>("objectDataSource1");
+            objectDataSource1.DataSource = typeof(SearchProduct);
+        }
+    }
+}

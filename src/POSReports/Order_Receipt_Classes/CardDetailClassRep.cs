@@ -1,0 +1,8 @@
+namespace POSReports.Order_Receipt_Classes;
+/// <summary>
+/// Card payment details; a receipt prints them only when TransactionNumber is above 0.
+/// </summary>
+public class CardDetailClassRep
+{
+    public int TransactionNumber { get; set; }
+}
