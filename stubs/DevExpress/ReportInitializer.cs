@@ -95,9 +95,9 @@ namespace DevExpress.XtraReports
                 ((XRControl)target).BeforePrint += (CancelEventHandler)Delegate.CreateDelegate(typeof(CancelEventHandler), report, method);
                 return;
             }
-            if (name == "Expression")
+            if (name == "Expression" && target is XRControl control)
             {
-                ((XRControl)target).ExpressionBindings.Add(new ExpressionBinding("BeforePrint", target is XRCheckBox ? "Checked" : "Text", value));
+                control.ExpressionBindings.Add(new ExpressionBinding("BeforePrint", target is XRCheckBox ? "Checked" : "Text", value));
                 return;
             }
             var property = target.GetType().GetProperty(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)

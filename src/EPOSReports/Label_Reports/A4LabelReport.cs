@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using DevExpress.DataAccess.ObjectBinding;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.Parameters;
@@ -6,15 +7,19 @@ using DevExpress.XtraReports.UI;
 namespace EPOSReports.Label_Reports
 {
     /// <summary>
-    /// A4 sheet of product labels.
+    /// A4 sheet of product labels, one label per product: name, barcode and price.
     /// </summary>
-    public class A4LabelReport : DevExpress.XtraReports.UI.XtraReport
+    public class A4LabelReport : XtraReport
     {
         private TopMarginBand TopMargin;
         private BottomMarginBand BottomMargin;
         private DetailBand Detail;
         private ReportHeaderBand ReportHeader;
-        private ObjectDataSource objectDataSource1;
+        private XRLabel xrLabel2;
+        private XRBarCode xrBarCode1;
+        private XRLabel xrLabel1;
+        private ObjectDataSource LabelDataSource;
+        private CalculatedField KgandRetail;
         private Parameter Currency;
 
         public A4LabelReport()
@@ -22,19 +27,30 @@ namespace EPOSReports.Label_Reports
             InitializeComponent();
         }
 
+        private void A4LabelReport_BeforePrint(object sender, CancelEventArgs e)
+        {
+            try
+            {
+                string currency = Parameters["Currency"].Value.ToString();
+                xrLabel2.TextFormatString = "{0:" + currency + "0.00}";
+            }
+            catch { }
+        }
+
         private void InitializeComponent()
         {
-            var initializer = new ReportInitializer(this, "EPOSReports.Label Reports.A4LabelReport.vsrepx");
-
+            ReportInitializer initializer = new ReportInitializer(this, "EPOSReports.Label Reports.A4LabelReport.vsrepx");
             TopMargin = initializer.GetControl<TopMarginBand>("TopMargin");
             BottomMargin = initializer.GetControl<BottomMarginBand>("BottomMargin");
             Detail = initializer.GetControl<DetailBand>("Detail");
             ReportHeader = initializer.GetControl<ReportHeaderBand>("ReportHeader");
-
+            xrLabel2 = initializer.GetControl<XRLabel>("xrLabel2");
+            xrBarCode1 = initializer.GetControl<XRBarCode>("xrBarCode1");
+            xrLabel1 = initializer.GetControl<XRLabel>("xrLabel1");
             Currency = initializer.GetParameter("Currency");
-
-            objectDataSource1 = initializer.GetDataSource<ObjectDataSource>("objectDataSource1");
-            objectDataSource1.DataSource = typeof(Common.ProductsClasses.Product);
+            LabelDataSource = initializer.GetDataSource<ObjectDataSource>("LabelDataSource");
+            LabelDataSource.DataSource = typeof(Common.ProductsClasses.Product);
+            KgandRetail = initializer.GetCalculatedField("KgandRetail");
         }
     }
 }
