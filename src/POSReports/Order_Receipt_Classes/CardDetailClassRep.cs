@@ -5,4 +5,6 @@ namespace POSReports.Order_Receipt_Classes;
 public class CardDetailClassRep
 {
     public int TransactionNumber { get; set; }
+    public string CardNo { get; set; } = string.Empty;
+    public string AuthCode { get; set; } = string.Empty;
 }
