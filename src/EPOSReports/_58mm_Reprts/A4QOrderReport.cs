@@ -139,6 +139,36 @@ public class A4QOrderReport : XtraReport
     }
 
     /// <summary>
+    /// Formats the money labels with the Currency parameter, as the 80mm and 58mm QOrderReports do,
+    /// and hides the total-quantity footer when TotQt is false. The layout gives label5 the offer
+    /// amount already negated, so its format has no leading minus.
+    /// </summary>
+    private void A4QOrderReport_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
+    {
+        try
+        {
+            string currency = Parameters["Currency"].Value.ToString();
+            this.xrLabel29.TextFormatString = "{0:" + currency + "0.00}";
+            this.xrLabel33.TextFormatString = "{0:" + currency + "0.00}";
+            this.xrLabel35.TextFormatString = "{0:" + currency + "0.00}";
+            this.xrLabel37.TextFormatString = "{0:" + currency + "0.00}";
+            this.xrLabel39.TextFormatString = "{0:" + currency + "0.00}";
+            this.xrLabel61.TextFormatString = "{0:" + currency + "0.00}";
+            this.xrLabel64.TextFormatString = "{0:" + currency + "0.00}";
+            this.xrLabel66.TextFormatString = "{0:" + currency + "0.00}";
+            this.xrLabel68.TextFormatString = "{0:" + currency + "0.00}";
+            this.label5.TextFormatString = "{0:" + currency + "0.00}";
+            if (!System.Convert.ToBoolean(Parameters["TotQt"].Value))
+            {
+                ReportFooter.Visible = false;
+            }
+        }
+        catch
+        {
+        }
+    }
+
+    /// <summary>
     /// Each field is looked up by its name string. Renaming a control in the layout without
     /// changing the matching string here means the lookup no longer finds it.
     /// </summary>
