@@ -769,7 +769,8 @@ namespace EPOSReports
 
         /// <summary>
         /// Returns a rendered customer account report. The A4 layout is used only for "A4"; every
-        /// other value gives the till-roll layout. Currency and PrinterName are not used.
+        /// other value gives the till-roll layout, whose amounts take the Currency given.
+        /// PrinterName is not used.
         /// </summary>
         public static async Task<XtraReport> ViewAccountReport(string PrinterName, List<MainCustomerAccount> customerAccounts, string Currency, string reportType)
         {
@@ -793,6 +794,7 @@ namespace EPOSReports
                 CustomerAccountRep xtraReport = new CustomerAccountRep();
                 try
                 {
+                    xtraReport.Parameters["Currency"].Value = Currency;
                     xtraReport.DataSource = customerAccounts;
                     xtraReport.ShowPrintMarginsWarning = false;
                     xtraReport.CreateDocument();

@@ -185,7 +185,7 @@ public class CustomerSlipTests
 
     [Theory]
     [InlineData("A4", "12  01/03/2027  20.00  5.00  15.00", "Total Balance :27.50")]
-    [InlineData("80mm", "12  01/03/2027  15.00", "Total Balance :27.50")]
+    [InlineData("80mm", "12  01/03/2027  £15.00", "Total Balance :£27.50")]
     public async Task ViewAccountReportPrintsTheStatementRows(string type, string firstRow, string total)
     {
         var printer = Printout.NewPrinter("Account");
