@@ -129,14 +129,13 @@ namespace DevExpress.XtraReports.UI
 
     public class ExpressionBinding
     {
+        /// <summary>The stand-in evaluates every binding before the control's BeforePrint.</summary>
         public ExpressionBinding(string eventName, string propertyName, string expression)
         {
-            EventName = eventName;
             PropertyName = propertyName;
             Expression = expression;
         }
 
-        public string EventName { get; }
         public string PropertyName { get; }
         public string Expression { get; }
     }

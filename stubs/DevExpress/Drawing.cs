@@ -4,16 +4,13 @@ namespace DevExpress.Drawing
     [System.Flags]
     public enum DXFontStyle
     {
-        Regular = 0,
         Bold = 1,
-        Italic = 2,
-        Underline = 4,
-        Strikeout = 8
+        Underline = 4
     }
 
     public class DXFont
     {
-        public DXFont(string family, float emSize) : this(family, emSize, DXFontStyle.Regular)
+        public DXFont(string family, float emSize)
         {
         }
 
@@ -52,15 +49,7 @@ namespace DevExpress.XtraPrinting
 {
     public enum TextAlignment
     {
-        TopLeft,
-        TopCenter,
-        TopRight,
-        MiddleLeft,
-        MiddleCenter,
-        MiddleRight,
-        BottomLeft,
-        BottomCenter,
-        BottomRight
+        TopCenter
     }
 
     public class PaddingInfo
