@@ -89,6 +89,18 @@ namespace DevExpress.XtraReports.UI
             }
         }
 
+        /// <summary>The rows in ascending order of each group header's field, outer group first; stable within a group.</summary>
+        internal IList<Row> InGroupOrder(IList<Row> rows)
+        {
+            IOrderedEnumerable<Row> sorted = null;
+            foreach (var header in Bands.OfType<GroupHeaderBand>().Where(band => band.GroupField != null))
+            {
+                sorted = sorted is null ? rows.OrderBy(row => GroupKey(header, row), Comparer<object>.Default)
+                    : sorted.ThenBy(row => GroupKey(header, row), Comparer<object>.Default);
+            }
+            return sorted?.ToList() ?? rows;
+        }
+
         private object GroupKey(GroupBand band, Row row)
         {
             return band.GroupField is null ? null : ExpressionEngine.Field(band.GroupField, new Scope(RootReport, row, CurrentRows));
@@ -125,7 +137,7 @@ namespace DevExpress.XtraReports.UI
                 }
                 items = Row.Items(list);
             }
-            var rows = items.Select(item => new Row(item, outer)).ToList();
+            var rows = InGroupOrder(items.Select(item => new Row(item, outer)).ToList());
             CurrentRows = rows;
             CurrentRow = rows.FirstOrDefault();
             if (Visible && FireBeforePrint() && rows.Count > 0)
@@ -163,7 +175,7 @@ namespace DevExpress.XtraReports.UI
                 rows = roots.SelectMany(root => Row.Items(root.TryGet(DataMember, out var list) ? list : throw new InvalidOperationException($"No list '{DataMember}' in the data source."))
                     .Select(item => new Row(item, root))).ToList();
             }
-            CurrentRows = rows;
+            CurrentRows = rows = InGroupOrder(rows).ToList();
             CurrentRow = rows.FirstOrDefault();
             FireBeforePrint();
             var lines = new List<string>();

@@ -144,8 +144,8 @@ public class EndOfDayTests
         ShopInfoBinding = ShopInfo("Wages"),
         userSalaryReps = List(
             new UserSalaryRep { UserName = "Sam Smith", NINumber = "AB123456C", TotalHours = 4, RatePerHour = 10.125, TotalWage = 40.5 },
-            new UserSalaryRep { UserName = "Sam Smith", NINumber = "AB123456C", TotalHours = 3.5, RatePerHour = 10.07, TotalWage = 35.25 },
-            new UserSalaryRep { UserName = "Lee Jones", NINumber = "CD654321A", TotalHours = 8, RatePerHour = 10, TotalWage = 80 }),
+            new UserSalaryRep { UserName = "Lee Jones", NINumber = "CD654321A", TotalHours = 8, RatePerHour = 10, TotalWage = 80 },
+            new UserSalaryRep { UserName = "Sam Smith", NINumber = "AB123456C", TotalHours = 3.5, RatePerHour = 10.07, TotalWage = 35.25 }),
     });
 
     private static List<MainLowStock> LowStockData() => List(new MainLowStock
@@ -297,15 +297,17 @@ public class EndOfDayTests
     }
 
     [Fact]
-    public async Task UserWagesPrintEachShiftAndATotalPerUser()
+    public async Task UserWagesGroupEachUsersShiftsUnderOneNameAndTotal()
     {
         var text = await Print(EndOfTheDayPrintClass.PrintReportUserWage("Till", UserWageData(), Cur, "A4"), "UserWage");
 
         AssertShop(text, "Wages", userName: false);
-        foreach (var expected in new[] { "Sam Smith", "AB123456C", "€40.50", "€35.25", "€75.75", "Lee Jones", "€80.00" })
+        foreach (var expected in new[] { "AB123456C", "€40.50", "€35.25", "Total Wage\n€75.75", "Total Wage\n€80.00" })
         {
             Assert.Contains(expected, text);
         }
+        // The shifts come in clock-in order; each user still prints once, with one total.
+        Assert.Single(text.Split('\n'), line => line == "Sam Smith");
     }
 
     [Theory]
