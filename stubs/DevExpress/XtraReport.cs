@@ -90,7 +90,7 @@ namespace DevExpress.XtraReports.UI
         }
 
         /// <summary>The rows in ascending order of each group header's field, outer group first; stable within a group.</summary>
-        internal IList<Row> InGroupOrder(IList<Row> rows)
+        internal List<Row> InGroupOrder(List<Row> rows)
         {
             IOrderedEnumerable<Row> sorted = null;
             foreach (var header in Bands.OfType<GroupHeaderBand>().Where(band => band.GroupField != null))
@@ -175,7 +175,7 @@ namespace DevExpress.XtraReports.UI
                 rows = roots.SelectMany(root => Row.Items(root.TryGet(DataMember, out var list) ? list : throw new InvalidOperationException($"No list '{DataMember}' in the data source."))
                     .Select(item => new Row(item, root))).ToList();
             }
-            CurrentRows = rows = InGroupOrder(rows).ToList();
+            CurrentRows = rows = InGroupOrder(rows);
             CurrentRow = rows.FirstOrDefault();
             FireBeforePrint();
             var lines = new List<string>();
