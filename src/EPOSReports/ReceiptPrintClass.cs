@@ -8,15 +8,14 @@ namespace EPOSReports
     /// <summary>
     /// Static helpers that build a DevExpress report for one till document, then either print it to
     /// a named printer or hand the unprinted report back for viewing or emailing. Every Print
-    /// method swallows all exceptions and returns 0, so callers can never tell whether a page came
-    /// out.
+    /// method returns 0 when the page was sent and -1 when building or printing it failed.
     /// </summary>
     public static class ReceiptPrintClass
     {
 
         /// <summary>
-        /// Prints a layaway hold receipt on PrinterName with no currency parameter. Failures are
-        /// swallowed, and unlike the other Print methods this one returns nothing.
+        /// Prints a layaway hold receipt on PrinterName with no currency parameter. Unlike the
+        /// other Print methods this one returns nothing, so a failure is thrown to the caller.
         /// </summary>
         public static void PrintHold(string PrinterName, List<MainLayawayClass> mainjob)
         {
@@ -37,6 +36,7 @@ namespace EPOSReports
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -59,7 +59,7 @@ namespace EPOSReports
                     xtraReport.Parameters["UserName"].Value = userName;
 
                     // Reads the fitter fields from the first order row only. An empty outer or
-                    // inner list throws here, and the catch below drops the whole print silently,
+                    // inner list throws here, and the catch below returns -1 without printing,
                     // so the caller must pass at least one order with one binding row.
                     xtraReport.Parameters["FitterCollect"].Value = ordrepBinding[0].mainOrderBinding[0].IsFitterCollect;
                     xtraReport.Parameters["FittingDate"].Value = ordrepBinding[0].mainOrderBinding[0].FittingDate;
@@ -88,7 +88,7 @@ namespace EPOSReports
             }
             catch (Exception)
             {
-
+                return -1;
             }
             return 0;
         }
@@ -107,7 +107,7 @@ namespace EPOSReports
                 xtraReport.Parameters["ShowLine"].Value = ShowLin;
                 xtraReport.Parameters["UserName"].Value = userName;
 
-                // Throws on an empty list, and the catch then skips printing entirely.
+                // Throws on an empty list, and the catch then returns -1 without printing.
                 xtraReport.Parameters["FitterCollect"].Value = ordrepBinding[0].mainOrderBinding[0].IsFitterCollect;
                 xtraReport.Parameters["FittingDate"].Value = ordrepBinding[0].mainOrderBinding[0].FittingDate;
                 xtraReport.Parameters["FitterName"].Value = ordrepBinding[0].mainOrderBinding[0].FitterName;
@@ -119,13 +119,13 @@ namespace EPOSReports
             }
             catch (Exception)
             {
+                return -1;
             }
             return 0;
         }
 
         /// <summary>
-        /// Prints the float report on PrinterName. Any failure is swallowed and 0 is still
-        /// returned.
+        /// Prints the float report on PrinterName. Any failure returns -1.
         /// </summary>
         public static int PrintFloatReport(string PrinterName, List<MainFloatClass> floatBinding, string Currency)
         {
@@ -141,6 +141,7 @@ namespace EPOSReports
             }
             catch (Exception)
             {
+                return -1;
             }
             return 0;
         }
@@ -167,6 +168,7 @@ namespace EPOSReports
             }
             catch (Exception)
             {
+                return -1;
             }
             return 0;
         }
@@ -194,6 +196,7 @@ namespace EPOSReports
             }
             catch (Exception)
             {
+                return -1;
             }
             return 0;
         }
@@ -278,6 +281,7 @@ namespace EPOSReports
             }
             catch (Exception)
             {
+                return -1;
             }
             return 0;
         }
@@ -342,6 +346,7 @@ namespace EPOSReports
             }
             catch (Exception ex)
             {
+                return -1;
             }
             return 0;
         }
@@ -509,7 +514,7 @@ namespace EPOSReports
             }
             catch (Exception)
             {
-
+                return -1;
             }
             return 0;
         }
@@ -605,6 +610,7 @@ namespace EPOSReports
                 }
                 catch (Exception)
                 {
+                    return -1;
                 }
             }
             else if (ReportSize == "A4")
@@ -625,6 +631,7 @@ namespace EPOSReports
                 }
                 catch (Exception)
                 {
+                    return -1;
                 }
             }
             else if (ReportSize == "A5")
@@ -643,6 +650,7 @@ namespace EPOSReports
                 }
                 catch (Exception)
                 {
+                    return -1;
                 }
             }
             else
@@ -662,6 +670,7 @@ namespace EPOSReports
                 }
                 catch (Exception)
                 {
+                    return -1;
                 }
             }
             return 0;
@@ -763,6 +772,7 @@ namespace EPOSReports
             }
             catch (Exception ex)
             {
+                return -1;
             }
             return 0;
         }
@@ -863,6 +873,7 @@ namespace EPOSReports
             }
             catch (Exception ex)
             {
+                return -1;
             }
             return 0;
         }
@@ -885,6 +896,7 @@ namespace EPOSReports
             }
             catch (Exception ex)
             {
+                return -1;
             }
             return 0;
         }
@@ -907,6 +919,7 @@ namespace EPOSReports
             }
             catch (Exception ex)
             {
+                return -1;
             }
             return 0;
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
@@ -81,6 +82,14 @@ public class CustomerSlipTests
     };
 
     private static int Count(string text, string part) => Regex.Matches(text, Regex.Escape(part)).Count;
+
+    [Fact]
+    public void PrintHoldOnAPrinterThatIsNotThereThrows()
+    {
+        var printer = Path.Combine("Offline", Printout.NewPrinter("Hold"));
+
+        Assert.ThrowsAny<Exception>(() => ReceiptPrintClass.PrintHold(printer, new List<MainLayawayClass> { new MainLayawayClass { main = new List<Layaway> { new Layaway { ID = 17 } } } }));
+    }
 
     [Fact]
     public void PrintHoldPrintsTheHeldOrder()

@@ -40,11 +40,12 @@ public class ReceiptTests
     }
 
     [Fact]
-    public void PrintReport80mmWithNoOrderPrintsNothing()
+    public void PrintWithNoOrderPrintsNothingAndSaysSo()
     {
         var printer = Printout.NewPrinter("Receipt80");
 
-        Assert.Equal(0, ReceiptPrintClass.PrintReport(printer, new List<MainOrderBinding>(), "£", true, true, "80mm", "Sam", false));
+        Assert.Equal(-1, ReceiptPrintClass.PrintReport(printer, new List<MainOrderBinding>(), "£", true, true, "80mm", "Sam", false));
+        Assert.Equal(-1, ReceiptPrintClass.PrintA4Report(printer, new List<MainOrderBinding>(), "£", true, true, "A4", "Sam"));
 
         Assert.Equal(string.Empty, Printout.Read(printer));
     }
