@@ -26,10 +26,14 @@ namespace EPOSReports
                 // and prints 3.5 as "£3.50".
                 this.xrLabel2.TextFormatString = "{0:" + Currency + "0.00}";
 
-                // A null or empty OfferName hides the offer line for this label.
+                // A null or empty OfferName hides the offer line for this label only.
                 if (string.IsNullOrEmpty(this.GetCurrentColumnValue("OfferName")?.ToString()))
                 {
                     this.label1.Visible = false;
+                }
+                else
+                {
+                    this.label1.Visible = true;
                 }
             }
             catch

@@ -42,6 +42,29 @@ public class LabelTests
     }
 
     [Fact]
+    public void ProductLabelsPrintEachProductsOwnOffer()
+    {
+        var printer = Printout.NewPrinter("Labels");
+        var report = new ProductLabelReport
+        {
+            DataSource = new List<SearchProduct>
+            {
+                new SearchProduct { ProductName = "Milk", Barcode = "05000001", Retail = 1.2 },
+                new SearchProduct { ProductName = "Bread", Barcode = "05000002", Retail = 2.5, OfferName = "2 for £4" },
+            },
+        };
+        report.Parameters["Currency"].Value = "£";
+
+        report.CreateDocument();
+        report.Print(printer);
+
+        var text = Printout.Read(printer);
+        Assert.Contains("£1.20", text);
+        Assert.Contains("Bread", text);
+        Assert.Contains("2 for £4", text);
+    }
+
+    [Fact]
     public void ButcherLabelPrintsEachRowWithTheCurrencyGiven()
     {
         var printer = Printout.NewPrinter("Butcher");
