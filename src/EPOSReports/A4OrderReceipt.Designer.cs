@@ -532,22 +532,22 @@ namespace EPOSReports {
                 this.DetailReport.Visible = false;
                 return;
             }
-            if (string.IsNullOrEmpty(this.DetailReport.GetCurrentColumnValue("Name").ToString()))
+            if (string.IsNullOrEmpty(this.DetailReport.GetCurrentColumnValue("Name")?.ToString()))
             {
                 customerName.Visible = false;
                 billToLabel.Visible = false;
                 customerNameRow.Visible = false;
             }
-            if (string.IsNullOrEmpty(this.DetailReport.GetCurrentColumnValue("PhoneNo").ToString()))
+            if (string.IsNullOrEmpty(this.DetailReport.GetCurrentColumnValue("PhoneNo")?.ToString()))
             {
-                customerName.Visible = false;
-                customerNameRow.Visible = false;
+                customerContactName.Visible = false;
+                customerContactNameRow.Visible = false;
             }
-            if (string.IsNullOrEmpty(this.DetailReport.GetCurrentColumnValue("DeliveryPostcode").ToString()))
+            if (string.IsNullOrEmpty(this.DetailReport.GetCurrentColumnValue("DeliveryPostcode")?.ToString()))
             {
                 xrTableCell71.Visible = false;
             }
-            if (string.IsNullOrEmpty(this.DetailReport.GetCurrentColumnValue("DeliveryAddress").ToString()))
+            if (string.IsNullOrEmpty(this.DetailReport.GetCurrentColumnValue("DeliveryAddress")?.ToString()))
             {
                 customerAddress.Visible = false;
                 customerAddressRow.Visible = false;
@@ -556,7 +556,7 @@ namespace EPOSReports {
 
         private void DetailReport1_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e) {
             try {
-            if (string.IsNullOrEmpty(this.DetailReport1.GetCurrentColumnValue("HourTime").ToString()))
+            if (string.IsNullOrEmpty(this.DetailReport1.GetCurrentColumnValue("HourTime")?.ToString()))
             {
                 invoiceDueDate.Visible = false;
                 invoiceDueDateRow.Visible = false;
@@ -568,7 +568,7 @@ namespace EPOSReports {
                 this.invoiceNumberRow.Visible = false;
                 this.invoiceLabel.Visible = false;
             }
-            if (string.IsNullOrEmpty(this.DetailReport1.GetCurrentColumnValue("ReferenceName").ToString()))
+            if (string.IsNullOrEmpty(this.DetailReport1.GetCurrentColumnValue("ReferenceName")?.ToString()))
             {
                 tableCell1.Visible = false;
                 tableCell2.Visible = false;
@@ -624,8 +624,8 @@ namespace EPOSReports {
         private void xrTable8_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e) {
             try
             {
-                this.DetailReport3.GetCurrentColumnValue("AuthCode").ToString();
-                if (string.IsNullOrEmpty(this.DetailReport3.GetCurrentColumnValue("AuthCode").ToString()))
+                this.DetailReport3.GetCurrentColumnValue("AuthCode")?.ToString();
+                if (string.IsNullOrEmpty(this.DetailReport3.GetCurrentColumnValue("AuthCode")?.ToString()))
                 {
                     xrTableCell36.Visible = false;
                     xrTableCell31.Visible = false;

@@ -51,26 +51,25 @@ namespace EPOSReports
             }
             else
             {
-                if (string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("Name").ToString()))
+                if (string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("Name")?.ToString()))
                 {
                     customerName.Visible = false;
                     billToLabel.Visible = false;
                     customerNameRow.Visible = false;
                 }
 
-                // An empty PhoneNo also hides the name cell and its row, even when Name is set;
-                // billToLabel stays shown.
-                if (string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("PhoneNo").ToString()))
+                // An empty PhoneNo hides only the phone cell and its row.
+                if (string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("PhoneNo")?.ToString()))
                 {
-                    customerName.Visible = false;
-                    customerNameRow.Visible = false;
+                    customerContactName.Visible = false;
+                    customerContactNameRow.Visible = false;
                 }
 
-                if (string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("Postcode").ToString()))
+                if (string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("Postcode")?.ToString()))
                 {
                     xrTableCell71.Visible = false;
                 }
-                if (string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("Address").ToString()))
+                if (string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("Address")?.ToString()))
                 {
                     customerAddress.Visible = false;
                     customerAddressRow.Visible = false;
@@ -83,9 +82,8 @@ namespace EPOSReports
             try
             {
 
-                // HourTime is tested first. If it throws, the catch skips the ShowOrderNo test and
-                // the order-number cells stay shown.
-                if (string.IsNullOrEmpty(DetailReport1.GetCurrentColumnValue("HourTime").ToString()))
+                // HourTime is tested first; a null or empty value hides the wanted-time cells.
+                if (string.IsNullOrEmpty(DetailReport1.GetCurrentColumnValue("HourTime")?.ToString()))
                 {
                     invoiceDueDate.Visible = false;
                     invoiceDueDateRow.Visible = false;
@@ -159,10 +157,9 @@ namespace EPOSReports
         {
             try
             {
-                var AuthCode = DetailReport3.GetCurrentColumnValue("AuthCode").ToString();
-                // Only an empty AuthCode hides the eleven card-payment cells. A null value throws
-                // on the line above, and the catch leaves them shown.
-                if (string.IsNullOrEmpty(DetailReport3.GetCurrentColumnValue("AuthCode").ToString()))
+                var AuthCode = DetailReport3.GetCurrentColumnValue("AuthCode")?.ToString();
+                // A null or empty AuthCode hides the eleven card-payment cells.
+                if (string.IsNullOrEmpty(DetailReport3.GetCurrentColumnValue("AuthCode")?.ToString()))
                 {
                     xrTableCell36.Visible = false;
                     xrTableCell31.Visible = false;

@@ -201,22 +201,22 @@ namespace EPOSReports
             }
             // Each empty field hides both labels of its pair, so no caption prints without a
             // value.
-            if (string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("Name").ToString()))
+            if (string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("Name")?.ToString()))
             {
                 xrLabel15.Visible = false;
                 xrLabel16.Visible = false;
             }
-            if (string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("PhoneNo").ToString()))
+            if (string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("PhoneNo")?.ToString()))
             {
                 xrLabel22.Visible = false;
                 xrLabel23.Visible = false;
             }
-            if (string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("Postcode").ToString()))
+            if (string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("Postcode")?.ToString()))
             {
                 xrLabel19.Visible = false;
                 xrLabel20.Visible = false;
             }
-            if (string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("Address").ToString()))
+            if (string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("Address")?.ToString()))
             {
                 xrLabel17.Visible = false;
                 xrLabel18.Visible = false;

@@ -231,32 +231,32 @@ namespace EPOSReports
 
 					// Each customer detail is a caption and value pair, and both labels are hidden
 					// together so no caption is left without its value.
-					if(string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("Name").ToString()))
+					if(string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("Name")?.ToString()))
 					{
 						xrLabel15.Visible = false;
 						xrLabel16.Visible = false;
 					}
 
 
-					if(string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("PhoneNo").ToString()))
+					if(string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("PhoneNo")?.ToString()))
 					{
 						xrLabel22.Visible = false;
 						xrLabel23.Visible = false;
 					}
 
-					if(string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("Postcode").ToString()))
+					if(string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("Postcode")?.ToString()))
 					{
 						xrLabel19.Visible = false;
 						xrLabel20.Visible = false;
 					}
 
-					if(string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("Address").ToString()))
+					if(string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("Address")?.ToString()))
 					{
 						xrLabel17.Visible = false;
 						xrLabel18.Visible = false;
 					}
 
-					if(string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("DeliveryAddress").ToString()))
+					if(string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("DeliveryAddress")?.ToString()))
 					{
 						xrLabel5.Visible = false;
 						xrLabel1.Visible = false;
@@ -273,7 +273,7 @@ namespace EPOSReports
 							xrLabel1.Visible = false;
 						}
 					}
-					if(string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("DeliveryPostcode").ToString()))
+					if(string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("DeliveryPostcode")?.ToString()))
 					{
 						 
 						xrLabel6.Visible = false;
@@ -292,7 +292,7 @@ namespace EPOSReports
 						}
 					}
 
-					if(string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("DeliveryNotes").ToString()))
+					if(string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("DeliveryNotes")?.ToString()))
 					{
 						label21.Visible = false;
 						label16.Visible = false;
@@ -305,9 +305,9 @@ namespace EPOSReports
 					 
 					try
 					{
-						// An empty HourTime hides all three wanted-time labels. This check runs
+						// A null or empty HourTime hides all three wanted-time labels. This check runs
 						// before the ShowOrderNo check, so a bad ShowOrderNo value cannot undo it.
-						if(string.IsNullOrEmpty(DetailReport1.GetCurrentColumnValue("HourTime").ToString()))
+						if(string.IsNullOrEmpty(DetailReport1.GetCurrentColumnValue("HourTime")?.ToString()))
 						{
 							 
 							xrLabel11.Visible = false;

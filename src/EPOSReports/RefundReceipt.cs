@@ -220,22 +220,20 @@ namespace EPOSReports {
                 DetailReport.Visible = false;
                 return;
             }
-            // From here the four fields are converted with ToString without a null check. Each
-            // must be non-null, though an empty string is fine, once CustomerID is present. An
-            // empty field hides both labels of its pair.
-            if (string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("Name").ToString())) {
+            // From here a null or empty field hides both labels of its pair.
+            if (string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("Name")?.ToString())) {
                 this.xrLabel15.Visible = false;
                 this.xrLabel16.Visible = false;
             }
-            if (string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("PhoneNo").ToString())) {
+            if (string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("PhoneNo")?.ToString())) {
                 this.xrLabel22.Visible = false;
                 this.xrLabel23.Visible = false;
             }
-            if (string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("Postcode").ToString())) {
+            if (string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("Postcode")?.ToString())) {
                 this.xrLabel19.Visible = false;
                 this.xrLabel20.Visible = false;
             }
-            if (string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("Address").ToString())) {
+            if (string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("Address")?.ToString())) {
                 this.xrLabel17.Visible = false;
                 this.xrLabel18.Visible = false;
             }

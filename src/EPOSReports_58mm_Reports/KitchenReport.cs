@@ -235,15 +235,14 @@ namespace EPOSReports_58mm_Reports
         }
 
         /// <summary>
-        /// Wanted time and order number share one try block. An exception in the HourTime check
-        /// skips the ShowOrderNo check, and both then print as designed.
+        /// Wanted time and order number share one try block.
         /// </summary>
         private void DetailReport1_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
         {
             try
             {
-                // An empty HourTime hides all three wanted-time labels together.
-                if (string.IsNullOrEmpty(DetailReport1.GetCurrentColumnValue("HourTime").ToString()))
+                // A null or empty HourTime hides all three wanted-time labels together.
+                if (string.IsNullOrEmpty(DetailReport1.GetCurrentColumnValue("HourTime")?.ToString()))
                 {
                     xrLabel11.Visible = false;
                     xrLabel12.Visible = false;

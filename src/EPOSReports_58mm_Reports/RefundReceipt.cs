@@ -293,25 +293,25 @@ namespace EPOSReports_58mm_Reports {
             else
             {
                 // Each empty field hides both its caption label and its value label as a pair.
-                if (string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("Name").ToString()))
+                if (string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("Name")?.ToString()))
                 {
                     this.xrLabel15.Visible = false;
                     xrLabel16.Visible = false;
                 }
 
-                if (string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("PhoneNo").ToString()))
+                if (string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("PhoneNo")?.ToString()))
                 {
                     this.xrLabel22.Visible = false;
                     xrLabel23.Visible = false;
                 }
 
-                if (string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("Postcode").ToString()))
+                if (string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("Postcode")?.ToString()))
                 {
                     this.xrLabel19.Visible = false;
                     xrLabel20.Visible = false;
                 }
 
-                if (string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("Address").ToString()))
+                if (string.IsNullOrEmpty(DetailReport.GetCurrentColumnValue("Address")?.ToString()))
                 {
                     this.xrLabel17.Visible = false;
                     xrLabel18.Visible = false;

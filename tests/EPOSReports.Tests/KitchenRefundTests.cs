@@ -179,6 +179,23 @@ public class KitchenRefundTests
         Assert.False(Has(lines, "Delivery"));
     }
 
+    [Fact]
+    public void KitchenTicketLeavesOutNullFields()
+    {
+        var printer = Printout.NewPrinter("Kitchen");
+        var customer = new CustomerClass { CustomerID = 8, Name = "Bob Ray", PhoneNo = null, Address = null, Postcode = null, DeliveryAddress = null, DeliveryPostcode = null, DeliveryNotes = null };
+
+        PrintKitchen("80mm", printer, KitchenOrder(new OrderClass { ResetOrderNo = 42, HourTime = null, ShowOrderNo = false }, customer), totQt: true);
+
+        var lines = Printed(printer);
+        Assert.Contains("Bob Ray", lines);
+        Assert.Contains("Veg Curry", lines);
+        Assert.False(Has(lines, "Order No"));
+        Assert.False(Has(lines, "Wanted"));
+        Assert.False(Has(lines, "Phone"));
+        Assert.False(Has(lines, "Notes"));
+    }
+
     // ---- queued orders ----
 
     private static void AssertQueuedOrderPrinted(string[] lines)
@@ -321,5 +338,23 @@ public class KitchenRefundTests
         Assert.False(Has(lines, "Transaction No"));
         Assert.False(Has(lines, "Voucher"));
         Assert.False(Has(lines, "Total Qty"));
+    }
+
+    [Theory]
+    [InlineData("80mm")]
+    [InlineData("A5")]
+    [InlineData("58mm")]
+    public async Task RefundLeavesOutNullCustomerFields(string size)
+    {
+        var printer = Printout.NewPrinter("Refund");
+        var refund = Refund(true);
+        refund[0].CustomerBinding[0] = new CustomerClass { CustomerID = 7, Name = "Ann Lee", PhoneNo = null, Address = null, Postcode = null };
+
+        var lines = await View(ReceiptPrintClass.ViewRefundReport(printer, refund, "$", true, true, size), printer);
+
+        Assert.Contains("Ann Lee", lines);
+        Assert.Contains("$15.25", lines);
+        Assert.False(Has(lines, "Phone"));
+        Assert.False(Has(lines, "Postcode"));
     }
 }

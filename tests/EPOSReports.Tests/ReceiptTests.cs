@@ -218,6 +218,26 @@ public class ReceiptTests
         Assert.DoesNotContain("Fitter", text);
     }
 
+    [Theory]
+    [InlineData("A4")]
+    [InlineData("A5")]
+    public async Task CustomerWithOnlyANameStillPrintsTheName(string size)
+    {
+        var printer = Printout.NewPrinter("NameOnly" + size);
+        var sale = Sale();
+        sale[0].CustomerBinding[0] = new CustomerClass { CustomerID = 7, Name = "Jane Smith", PhoneNo = null, Address = null, Postcode = null, DeliveryAddress = null, DeliveryPostcode = null };
+
+        var report = await ReceiptPrintClass.ViewReport(printer, sale, "£", true, true, size);
+        report.CreateDocument();
+        report.Print(printer);
+
+        var text = Printout.Read(printer);
+        Assert.Contains("Customer:  Jane Smith", text);
+        Assert.DoesNotContain("Tel:  ", text);
+        Assert.DoesNotContain("Deliver to", text);
+        Assert.DoesNotContain("Address:", text);
+    }
+
     private static void AssertSale(string text)
     {
         Assert.Contains("Corner Shop", text);
