@@ -227,7 +227,7 @@ namespace EPOSReports
         {
             // ShowOrderNo must convert to text of "True" or "False", in any case. Any other text
             // makes Convert.ToBoolean throw, and there is no catch here.
-            if (!Convert.ToBoolean((DetailReport1.GetCurrentColumnValue("ShowOrderNo")).ToString()))
+            if (!Convert.ToBoolean(DetailReport1.GetCurrentColumnValue("ShowOrderNo").ToString()))
             {
                 xrLabel8.Visible = false;
                 xrLabel7.Visible = false;
@@ -263,7 +263,7 @@ namespace EPOSReports
                 // The Currency text goes straight into a custom numeric format. For "£" the format
                 // is {0:£0.00}, so 12.5 prints as £12.50. Characters that are format specifiers,
                 // such as 0, # or ., are read as such and not printed.
-                var formatString = (Parameters["Currency"].Value).ToString();
+                var formatString = Parameters["Currency"].Value.ToString();
 
                 xrLabel74.TextFormatString = "{0:" + formatString + "0.00}";
                 xrLabel37.TextFormatString = "{0:" + formatString + "0.00}";

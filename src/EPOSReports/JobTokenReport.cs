@@ -35,7 +35,7 @@ namespace EPOSReports
         /// </summary>
         void InitializeComponent()
         {
-            DevExpress.XtraReports.ReportInitializer e = new(((DevExpress.XtraReports.UI.XtraReport)(this)), "EPOSReports.JobTokenReport.vsrepx");
+            DevExpress.XtraReports.ReportInitializer e = new(this, "EPOSReports.JobTokenReport.vsrepx");
             topMarginBand1 = e.GetControl<DevExpress.XtraReports.UI.TopMarginBand>("topMarginBand1");
             detailBand1 = e.GetControl<DevExpress.XtraReports.UI.DetailBand>("detailBand1");
             bottomMarginBand1 = e.GetControl<DevExpress.XtraReports.UI.BottomMarginBand>("bottomMarginBand1");

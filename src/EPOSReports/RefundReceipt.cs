@@ -253,7 +253,7 @@ namespace EPOSReports {
             try {
                 // Zero or a negative transaction number hides the section. A value that cannot
                 // convert to Int32 is caught and the section stays visible.
-                if (DetailReport4.GetCurrentColumnValue("TransactionNumber") == null || Convert.ToInt32((DetailReport4.GetCurrentColumnValue("TransactionNumber"))) <= 0) {
+                if (DetailReport4.GetCurrentColumnValue("TransactionNumber") == null || Convert.ToInt32(DetailReport4.GetCurrentColumnValue("TransactionNumber")) <= 0) {
                     DetailReport4.Visible = false;
                 }
             }
@@ -304,7 +304,7 @@ namespace EPOSReports {
             try {
                 // Same rule as the transaction section. ID must be a positive Int32, and a
                 // conversion failure leaves the section shown.
-                if (DetailReport6.GetCurrentColumnValue("ID") == null || Convert.ToInt32((DetailReport6.GetCurrentColumnValue("ID"))) <= 0) {
+                if (DetailReport6.GetCurrentColumnValue("ID") == null || Convert.ToInt32(DetailReport6.GetCurrentColumnValue("ID")) <= 0) {
                     DetailReport6.Visible = false;
                 }
             }

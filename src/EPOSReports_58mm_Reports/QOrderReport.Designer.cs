@@ -1,4 +1,3 @@
-#nullable disable
 namespace EPOSReports_58mm_Reports {
     partial class QOrderReport {
         private DevExpress.XtraReports.UI.TopMarginBand TopMargin;

@@ -1,4 +1,3 @@
-#nullable disable
 namespace EPOSReports._58mm_Reprts
 {
   /// <summary>
@@ -124,7 +123,7 @@ namespace EPOSReports._58mm_Reprts
     /// </summary>
     private void InitializeComponent()
     {
-      DevExpress.XtraReports.ReportInitializer reportInitializer = new DevExpress.XtraReports.ReportInitializer((DevExpress.XtraReports.UI.XtraReport) this, "EPOSReports.58mm Reprts.A4KitchenReport.vsrepx");
+      DevExpress.XtraReports.ReportInitializer reportInitializer = new DevExpress.XtraReports.ReportInitializer(this, "EPOSReports.58mm Reprts.A4KitchenReport.vsrepx");
       this.TopMargin = reportInitializer.GetControl<DevExpress.XtraReports.UI.TopMarginBand>("TopMargin");
       this.BottomMargin = reportInitializer.GetControl<DevExpress.XtraReports.UI.BottomMarginBand>("BottomMargin");
       this.Detail = reportInitializer.GetControl<DevExpress.XtraReports.UI.DetailBand>("Detail");
@@ -214,7 +213,7 @@ namespace EPOSReports._58mm_Reprts
       this.ShowLine = reportInitializer.GetParameter("ShowLine");
       this.ReceiptBindingSource = reportInitializer.GetDataSource<DevExpress.DataAccess.ObjectBinding.ObjectDataSource>("ReceiptBindingSource");
       this.objectDataSource1 = reportInitializer.GetDataSource<DevExpress.DataAccess.ObjectBinding.ObjectDataSource>("objectDataSource1");
-      this.objectDataSource1.DataSource = (object) typeof (MainOrderBinding);
+      this.objectDataSource1.DataSource = typeof(MainOrderBinding);
       this.SubTot = reportInitializer.GetCalculatedField("SubTot");
     }
   }

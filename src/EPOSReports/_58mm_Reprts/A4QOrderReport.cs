@@ -1,4 +1,3 @@
-#nullable disable
 using DevExpress.XtraReports.UI;
 namespace EPOSReports._58mm_Reprts;
 

@@ -232,7 +232,7 @@ namespace EPOSReports._58mm_Reprts {
         {
             // The order number caption and value print only when ShowOrderNo reads as true.
             // Convert.ToBoolean accepts "True" or "False" in any letter case.
-            if (!System.Convert.ToBoolean((DetailReport1.GetCurrentColumnValue("ShowOrderNo")).ToString()))
+            if (!System.Convert.ToBoolean(DetailReport1.GetCurrentColumnValue("ShowOrderNo").ToString()))
             {
                 xrLabel8.Visible = false;
                 xrLabel7.Visible = false;
@@ -260,7 +260,7 @@ namespace EPOSReports._58mm_Reprts {
             {
                 // This step runs before the TotQt check in the same try block. If reading Currency
                 // throws, the footer check is skipped and the quantity footer stays visible.
-                string currency = (Parameters["Currency"].Value).ToString();
+                string currency = Parameters["Currency"].Value.ToString();
                 // The currency symbol is placed inside a custom numeric format, so it prints as a
                 // prefix. For example, "£" gives "{0:£0.00}", and 12.5 prints as "£12.50".
                 this.xrLabel74.TextFormatString = "{0:" + currency + "0.00}";

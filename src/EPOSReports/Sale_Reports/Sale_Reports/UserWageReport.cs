@@ -1,4 +1,3 @@
-#nullable disable
 namespace EPOSReports.Sale_Reports.Sale_Reports
 {
   public class UserWageReport : DevExpress.XtraReports.UI.XtraReport
@@ -125,7 +124,7 @@ namespace EPOSReports.Sale_Reports.Sale_Reports
     /// </summary>
     private void InitializeComponent()
     {
-      DevExpress.XtraReports.ReportInitializer reportInitializer = new DevExpress.XtraReports.ReportInitializer((DevExpress.XtraReports.UI.XtraReport) this, "EPOSReports.58mm Reprts.Sale Reports.UserWageReport.vsrepx");
+      DevExpress.XtraReports.ReportInitializer reportInitializer = new DevExpress.XtraReports.ReportInitializer(this, "EPOSReports.58mm Reprts.Sale Reports.UserWageReport.vsrepx");
       this.TopMargin = reportInitializer.GetControl<DevExpress.XtraReports.UI.TopMarginBand>("TopMargin");
       this.BottomMargin = reportInitializer.GetControl<DevExpress.XtraReports.UI.BottomMarginBand>("BottomMargin");
       this.Detail = reportInitializer.GetControl<DevExpress.XtraReports.UI.DetailBand>("Detail");
@@ -169,7 +168,7 @@ namespace EPOSReports.Sale_Reports.Sale_Reports
       this.xrLine8 = reportInitializer.GetControl<DevExpress.XtraReports.UI.XRLine>("xrLine8");
       this.Currency = reportInitializer.GetParameter("Currency");
       this.objectDataSource1 = reportInitializer.GetDataSource<DevExpress.DataAccess.ObjectBinding.ObjectDataSource>("objectDataSource1");
-      this.objectDataSource1.DataSource = (object) typeof (MainUserWage);
+      this.objectDataSource1.DataSource = typeof(MainUserWage);
     }
   }
 }
