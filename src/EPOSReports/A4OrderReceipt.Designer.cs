@@ -701,23 +701,23 @@ namespace EPOSReports {
 
         private void A4OrderReceipt_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e) {
             try{
-                string symbol= this.Parameters["Currency"].Value.ToString();
+                string currency = this.Parameters["Currency"].Value.ToString();
                 bool TotQt = Convert.ToBoolean(this.Parameters["TotQt"].Value);
-                this.lineTotal.TextFormatString = "{0:"+symbol+"0.00}";
-                xrTableCell10.TextFormatString  = "{0:"+symbol+"0.00}";
-                xrTableCell16.TextFormatString  = "{0:"+symbol+"0.00}";
-                xrTableCell18.TextFormatString  = "{0:"+symbol+"0.00}";
-                xrTableCell20.TextFormatString  = "{0:"+symbol+"0.00}";
-                xrTableCell24.TextFormatString  = "{0:"+symbol+"0.00}";
-                xrTableCell22.TextFormatString  = "{0:"+symbol+"0.00}";
-                xrTableCell34.TextFormatString  = "{0:"+symbol+"0.00}";
-                xrTableCell26.TextFormatString  = "{0:"+symbol+"0.00}";
-                xrTableCell28.TextFormatString  = "{0:"+symbol+"0.00}";
-                xrTableCell30.TextFormatString  = "{0:"+symbol+"0.00}";
-                xrTableCell62.TextFormatString  = "{0:"+symbol+"0.00}";
-                xrTableCell63.TextFormatString  = "{0:"+symbol+"0.00}";
-                xrTableCell65.TextFormatString  = "{0:"+symbol+"0.00}";
-                xrTableCell66.TextFormatString  = "{0:"+symbol+"0.00}";
+                this.lineTotal.TextFormatString = "{0:"+currency+"0.00}";
+                xrTableCell10.TextFormatString  = "{0:"+currency+"0.00}";
+                xrTableCell16.TextFormatString  = "{0:"+currency+"0.00}";
+                xrTableCell18.TextFormatString  = "{0:"+currency+"0.00}";
+                xrTableCell20.TextFormatString  = "{0:"+currency+"0.00}";
+                xrTableCell24.TextFormatString  = "{0:"+currency+"0.00}";
+                xrTableCell22.TextFormatString  = "{0:"+currency+"0.00}";
+                xrTableCell34.TextFormatString  = "{0:"+currency+"0.00}";
+                xrTableCell26.TextFormatString  = "{0:"+currency+"0.00}";
+                xrTableCell28.TextFormatString  = "{0:"+currency+"0.00}";
+                xrTableCell30.TextFormatString  = "{0:"+currency+"0.00}";
+                xrTableCell62.TextFormatString  = "{0:"+currency+"0.00}";
+                xrTableCell63.TextFormatString  = "{0:"+currency+"0.00}";
+                xrTableCell65.TextFormatString  = "{0:"+currency+"0.00}";
+                xrTableCell66.TextFormatString  = "{0:"+currency+"0.00}";
                 if(!TotQt) 
                 { 
                     ReportFooter.Visible = false;

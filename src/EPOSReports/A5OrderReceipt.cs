@@ -245,27 +245,27 @@ namespace EPOSReports
             // every format and both footers as designed.
             try
             {
-                var Currency = Parameters["Currency"].Value.ToString();
+                var currency = Parameters["Currency"].Value.ToString();
                 var TotQt = Convert.ToBoolean(Parameters["TotQt"].Value);
 
                 // The symbol is pasted into a custom numeric format, so "£" gives "{0:£0.00}" and
-                // 12.5 prints "£12.50". Any 0, #, ., % or quote inside Currency is read as a
+                // 12.5 prints "£12.50". Any 0, #, ., % or quote inside currency is read as a
                 // format specifier, not as text.
-                lineTotal.TextFormatString = "{0:" + Currency + "0.00}";
-                xrTableCell10.TextFormatString = "{0:" + Currency + "0.00}";
-                xrTableCell16.TextFormatString = "{0:" + Currency + "0.00}";
-                xrTableCell18.TextFormatString = "{0:" + Currency + "0.00}";
-                xrTableCell20.TextFormatString = "{0:" + Currency + "0.00}";
-                xrTableCell24.TextFormatString = "{0:" + Currency + "0.00}";
-                xrTableCell22.TextFormatString = "{0:" + Currency + "0.00}";
-                xrTableCell34.TextFormatString = "{0:" + Currency + "0.00}";
-                xrTableCell26.TextFormatString = "{0:" + Currency + "0.00}";
-                xrTableCell28.TextFormatString = "{0:" + Currency + "0.00}";
-                xrTableCell30.TextFormatString = "{0:" + Currency + "0.00}";
-                xrTableCell62.TextFormatString = "{0:" + Currency + "0.00}";
-                xrTableCell63.TextFormatString = "{0:" + Currency + "0.00}";
-                xrTableCell65.TextFormatString = "{0:" + Currency + "0.00}";
-                xrTableCell66.TextFormatString = "{0:" + Currency + "0.00}";
+                lineTotal.TextFormatString = "{0:" + currency + "0.00}";
+                xrTableCell10.TextFormatString = "{0:" + currency + "0.00}";
+                xrTableCell16.TextFormatString = "{0:" + currency + "0.00}";
+                xrTableCell18.TextFormatString = "{0:" + currency + "0.00}";
+                xrTableCell20.TextFormatString = "{0:" + currency + "0.00}";
+                xrTableCell24.TextFormatString = "{0:" + currency + "0.00}";
+                xrTableCell22.TextFormatString = "{0:" + currency + "0.00}";
+                xrTableCell34.TextFormatString = "{0:" + currency + "0.00}";
+                xrTableCell26.TextFormatString = "{0:" + currency + "0.00}";
+                xrTableCell28.TextFormatString = "{0:" + currency + "0.00}";
+                xrTableCell30.TextFormatString = "{0:" + currency + "0.00}";
+                xrTableCell62.TextFormatString = "{0:" + currency + "0.00}";
+                xrTableCell63.TextFormatString = "{0:" + currency + "0.00}";
+                xrTableCell65.TextFormatString = "{0:" + currency + "0.00}";
+                xrTableCell66.TextFormatString = "{0:" + currency + "0.00}";
 
                 // TotQt false hides both footer bands together.
                 if (!TotQt)

@@ -263,11 +263,11 @@ namespace EPOSReports
                 // The Currency text goes straight into a custom numeric format. For "£" the format
                 // is {0:£0.00}, so 12.5 prints as £12.50. Characters that are format specifiers,
                 // such as 0, # or ., are read as such and not printed.
-                var formatString = Parameters["Currency"].Value.ToString();
+                var currency = Parameters["Currency"].Value.ToString();
 
-                xrLabel74.TextFormatString = "{0:" + formatString + "0.00}";
-                xrLabel37.TextFormatString = "{0:" + formatString + "0.00}";
-                xrLabel41.TextFormatString = "{0:" + formatString + "0.00}";
+                xrLabel74.TextFormatString = "{0:" + currency + "0.00}";
+                xrLabel37.TextFormatString = "{0:" + currency + "0.00}";
+                xrLabel41.TextFormatString = "{0:" + currency + "0.00}";
                 
                 // A null TotQt converts to false, so a missing value also hides the footer.
                 if (!Convert.ToBoolean(Parameters["TotQt"].Value))

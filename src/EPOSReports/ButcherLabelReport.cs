@@ -57,10 +57,10 @@ namespace EPOSReports
         {
             try
             {
-                var cCurr = this.Parameters["Currency"].Value.ToString();
+                var currency = this.Parameters["Currency"].Value.ToString();
                 // Both price labels must get the same format so the two prices on a label agree.
-                xrLabel2.TextFormatString = "{0:" + cCurr + "0.00}";
-                xrLabel9.TextFormatString = "{0:" + cCurr + "0.00}";
+                xrLabel2.TextFormatString = "{0:" + currency + "0.00}";
+                xrLabel9.TextFormatString = "{0:" + currency + "0.00}";
             }
             catch
             {

@@ -21,10 +21,10 @@ namespace EPOSReports
         {
             try 
             {
-                string Currency = this.Parameters["Currency"].Value.ToString();
+                string currency = this.Parameters["Currency"].Value.ToString();
                 // The currency symbol is placed inside the format string, so "£" gives "{0:£0.00}"
                 // and prints 3.5 as "£3.50".
-                this.xrLabel2.TextFormatString = "{0:" + Currency + "0.00}";
+                this.xrLabel2.TextFormatString = "{0:" + currency + "0.00}";
 
                 // A null or empty OfferName hides the offer line for this label only.
                 if (string.IsNullOrEmpty(this.GetCurrentColumnValue("OfferName")?.ToString()))

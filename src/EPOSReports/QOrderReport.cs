@@ -306,22 +306,22 @@ namespace EPOSReports {
 
         private void QOrderReport_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e) {
             try {
-                string Currency = Parameters["Currency"].Value.ToString();
+                string currency = Parameters["Currency"].Value.ToString();
                 // The currency text goes unquoted into a custom numeric format, so a symbol of "£"
                 // turns 12.5 into "£12.50". Characters such as 0, #, period, comma, % or braces in
                 // the symbol would act as format syntax rather than print as written.
-                this.xrLabel29.TextFormatString = "{0:" + Currency + "0.00}";
-                this.xrLabel33.TextFormatString = "{0:" + Currency + "0.00}";
-                this.xrLabel35.TextFormatString = "{0:" + Currency + "0.00}";
-                this.xrLabel39.TextFormatString = "{0:" + Currency + "0.00}";
-                this.xrLabel37.TextFormatString = "{0:" + Currency + "0.00}";
-                this.xrLabel61.TextFormatString = "{0:" + Currency + "0.00}";
-                this.xrLabel64.TextFormatString = "{0:" + Currency + "0.00}";
-                this.xrLabel68.TextFormatString = "{0:" + Currency + "0.00}";
-                this.xrLabel66.TextFormatString = "{0:" + Currency + "0.00}";
+                this.xrLabel29.TextFormatString = "{0:" + currency + "0.00}";
+                this.xrLabel33.TextFormatString = "{0:" + currency + "0.00}";
+                this.xrLabel35.TextFormatString = "{0:" + currency + "0.00}";
+                this.xrLabel39.TextFormatString = "{0:" + currency + "0.00}";
+                this.xrLabel37.TextFormatString = "{0:" + currency + "0.00}";
+                this.xrLabel61.TextFormatString = "{0:" + currency + "0.00}";
+                this.xrLabel64.TextFormatString = "{0:" + currency + "0.00}";
+                this.xrLabel68.TextFormatString = "{0:" + currency + "0.00}";
+                this.xrLabel66.TextFormatString = "{0:" + currency + "0.00}";
                 // The leading minus is literal text, so an offer of 3 prints as "-£3.00". A stored
                 // value of -3 would print as "--£3.00".
-                this.label5.TextFormatString = "-{0:" + Currency + "0.00}";
+                this.label5.TextFormatString = "-{0:" + currency + "0.00}";
                 // This check runs only if every line above succeeded. If reading Currency throws,
                 // the catch skips it and the totals footer stays visible even when TotQt is false.
                 if (!System.Convert.ToBoolean(Parameters["TotQt"].Value)) {

@@ -264,8 +264,7 @@ namespace EPOSReports {
         private void RefundReceipt_BeforePrint(object sender,
                                                System.ComponentModel.CancelEventArgs e) {
             try {
-                string currency;
-                currency = this.Parameters["Currency"].Value.ToString();
+                string currency = this.Parameters["Currency"].Value.ToString();
                 // The currency text becomes a literal prefix inside a custom numeric format. For
                 // example, "£" gives "{0:£0.00}", so 12.5 prints as "£12.50". Characters such as
                 // 0, #, . or % in the symbol would be read as format specifiers rather than

@@ -21,8 +21,8 @@ namespace EPOSReports {
     
         private void Report62mm_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e) {
             try {
-                string cur = Parameters["Currency"].Value.ToString();
-                xrLabel2.TextFormatString = "{0:" + cur + "0.00}";
+                string currency = Parameters["Currency"].Value.ToString();
+                xrLabel2.TextFormatString = "{0:" + currency + "0.00}";
             } catch {}
         }
 

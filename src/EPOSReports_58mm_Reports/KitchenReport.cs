@@ -274,7 +274,7 @@ namespace EPOSReports_58mm_Reports
                 // Currency is read first inside the same try block. A null Currency value
                 // therefore ends the handler before TotQt is checked, and the footers stay
                 // visible.
-                string? currency = Parameters["Currency"].Value.ToString();
+                string currency = Parameters["Currency"].Value.ToString();
                 // Convert.ToBoolean on a null object returns false, so an unset TotQt also hides
                 // the totals.
                 if (!Convert.ToBoolean(Parameters["TotQt"].Value))

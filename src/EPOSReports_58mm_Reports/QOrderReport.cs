@@ -128,22 +128,22 @@ namespace EPOSReports_58mm_Reports
         private void QOrderReport_BeforePrint(object sender, CancelEventArgs e) {
             try
             {  
-                string   curr = Parameters["Currency"].Value.ToString();
+                string currency = Parameters["Currency"].Value.ToString();
                 // The currency text goes straight into a .NET custom numeric format, so "£" gives
                 // "{0:£0.00}" and 12.5 prints "£12.50". Characters such as 0, #, . or % in it
                 // would be read as format symbols, not printed.
-                this.xrLabel29.TextFormatString = "{0:" + curr + "0.00}";
-                this.xrLabel33.TextFormatString = "{0:" + curr + "0.00}";
-                this.xrLabel35.TextFormatString = "{0:" + curr + "0.00}";
-                this.xrLabel39.TextFormatString = "{0:" + curr + "0.00}";
-                this.xrLabel37.TextFormatString = "{0:" + curr + "0.00}";
+                this.xrLabel29.TextFormatString = "{0:" + currency + "0.00}";
+                this.xrLabel33.TextFormatString = "{0:" + currency + "0.00}";
+                this.xrLabel35.TextFormatString = "{0:" + currency + "0.00}";
+                this.xrLabel39.TextFormatString = "{0:" + currency + "0.00}";
+                this.xrLabel37.TextFormatString = "{0:" + currency + "0.00}";
 
-                this.xrLabel61.TextFormatString = "{0:" + curr + "0.00}";
-                this.xrLabel64.TextFormatString = "{0:" + curr + "0.00}";
-                this.xrLabel68.TextFormatString = "{0:" + curr + "0.00}";
-                this.xrLabel66.TextFormatString = "{0:" + curr + "0.00}";
+                this.xrLabel61.TextFormatString = "{0:" + currency + "0.00}";
+                this.xrLabel64.TextFormatString = "{0:" + currency + "0.00}";
+                this.xrLabel68.TextFormatString = "{0:" + currency + "0.00}";
+                this.xrLabel66.TextFormatString = "{0:" + currency + "0.00}";
                 // The leading "-" is literal text, so an offer of 3 prints "-£3.00".
-                this.label5.TextFormatString = "-{0:" + curr + "0.00}";
+                this.label5.TextFormatString = "-{0:" + currency + "0.00}";
 
                 // TotQt set to false hides the whole report footer.
                 if (!Convert.ToBoolean(Parameters["TotQt"].Value))

@@ -360,14 +360,14 @@ namespace EPOSReports_58mm_Reports {
                 // If Currency is null, ToString throws and the catch skips everything after it.
                 // The three amount formats then stay as designed, and the TotQt check below never
                 // runs.
-                string strCurrency =  this.Parameters["Currency"].Value.ToString();
+                string currency = this.Parameters["Currency"].Value.ToString();
                 // The currency text is placed inside a custom numeric format. For example, "£"
                 // gives "{0:£0.00}", which prints 12.5 as "£12.50". Characters that .NET reads as
                 // format symbols, such as 0, #, . or %, are treated as formatting rather than
                 // printed as text.
-                xrLabel74.TextFormatString = "{0:" + strCurrency + "0.00}";
-                xrLabel37.TextFormatString = "{0:" + strCurrency + "0.00}";
-                xrLabel41.TextFormatString = "{0:" + strCurrency + "0.00}";
+                xrLabel74.TextFormatString = "{0:" + currency + "0.00}";
+                xrLabel37.TextFormatString = "{0:" + currency + "0.00}";
+                xrLabel41.TextFormatString = "{0:" + currency + "0.00}";
 
                 // Convert.ToBoolean turns a null value into false, which hides the footer. Text
                 // other than "True" or "False" throws, and the footer then stays visible.

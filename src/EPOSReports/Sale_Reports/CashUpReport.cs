@@ -94,14 +94,14 @@ namespace EPOSReports.Sale_Reports
             {
                 // The symbol is spliced into the numeric format, so format characters in it such
                 // as 0, # or . would alter the layout.
-                string symb = this.Parameters["Currency"].Value.ToString();
+                string currency = this.Parameters["Currency"].Value.ToString();
                 // With symbol "£", a value of 1.5 prints as "1: £1.50".
-                xrLabel8.TextFormatString = "1: {0:" + symb + "0.00}";
-                xrLabel10.TextFormatString = "2: {0:" + symb + "0.00}";
-                xrLabel12.TextFormatString = "5: {0:" + symb + "0.00}";
-                xrLabel14.TextFormatString = "10: {0:" + symb + "0.00}";
-                xrLabel16.TextFormatString = "20: {0:" + symb + "0.00}";
-                xrLabel18.TextFormatString = "50: {0:" + symb + "0.00}";
+                xrLabel8.TextFormatString = "1: {0:" + currency + "0.00}";
+                xrLabel10.TextFormatString = "2: {0:" + currency + "0.00}";
+                xrLabel12.TextFormatString = "5: {0:" + currency + "0.00}";
+                xrLabel14.TextFormatString = "10: {0:" + currency + "0.00}";
+                xrLabel16.TextFormatString = "20: {0:" + currency + "0.00}";
+                xrLabel18.TextFormatString = "50: {0:" + currency + "0.00}";
 
                 // These labels show raw counts, so they take no currency symbol.
                 xrLabel7.TextFormatString = "1 P: {0}";
@@ -111,9 +111,9 @@ namespace EPOSReports.Sale_Reports
                 xrLabel15.TextFormatString = "20 P: {0}";
                 xrLabel17.TextFormatString = "50 P: {0}";
 
-                xrLabel20.TextFormatString = "{0:" + symb + "0.00}";
-                xrLabel22.TextFormatString = "{0:" + symb + "0.00}";
-                xrLabel24.TextFormatString = "{0:" + symb + "0.00}";
+                xrLabel20.TextFormatString = "{0:" + currency + "0.00}";
+                xrLabel22.TextFormatString = "{0:" + currency + "0.00}";
+                xrLabel24.TextFormatString = "{0:" + currency + "0.00}";
             }
             catch
             {

@@ -81,9 +81,9 @@ namespace EPOSReports.Sale_Reports {
 
         private void HourlySaleReport_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e) {
             try {
-                var cur = Parameters["Currency"].Value.ToString();
-                xrLabel10.TextFormatString = "{0:" + cur + "0.00}";
-                xrLabel12.TextFormatString = "{0:" + cur + "0.00}";
+                var currency = Parameters["Currency"].Value.ToString();
+                xrLabel10.TextFormatString = "{0:" + currency + "0.00}";
+                xrLabel12.TextFormatString = "{0:" + currency + "0.00}";
             }
             catch {
             }

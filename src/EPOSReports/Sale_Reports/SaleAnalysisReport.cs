@@ -108,13 +108,13 @@ namespace EPOSReports.Sale_Reports
             {
                 // The symbol becomes a literal prefix of a custom numeric format. For example, "£"
                 // gives "{0:£0.00}", and 12.5 prints as "£12.50".
-                var cur = Parameters["Currency"].Value.ToString();
-                xrLabel9.TextFormatString = "{0:" + cur + "0.00}";
-                xrLabel14.TextFormatString = "{0:" + cur + "0.00}";
-                xrLabel15.TextFormatString = "{0:" + cur + "0.00}";
-                xrLabel22.TextFormatString = "{0:" + cur + "0.00}";
-                xrLabel6.TextFormatString = "{0:" + cur + "0.00}";
-                xrLabel29.TextFormatString = "{0:" + cur + "0.00}";
+                var currency = Parameters["Currency"].Value.ToString();
+                xrLabel9.TextFormatString = "{0:" + currency + "0.00}";
+                xrLabel14.TextFormatString = "{0:" + currency + "0.00}";
+                xrLabel15.TextFormatString = "{0:" + currency + "0.00}";
+                xrLabel22.TextFormatString = "{0:" + currency + "0.00}";
+                xrLabel6.TextFormatString = "{0:" + currency + "0.00}";
+                xrLabel29.TextFormatString = "{0:" + currency + "0.00}";
             }
             catch
             {

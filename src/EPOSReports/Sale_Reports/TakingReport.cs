@@ -365,27 +365,27 @@ namespace EPOSReports.Sale_Reports
             {
                 // If Currency is null, this line throws and the catch skips everything below. The
                 // amounts then keep their designed format, and the ShowCusPay check never runs.
-                string Cur = this.Parameters["Currency"].Value.ToString();
+                string currency = this.Parameters["Currency"].Value.ToString();
                 // The symbol is pasted into a custom numeric pattern. With "£", the result is
                 // "{0:£0.00}", so 12.5 prints as "£12.50". The symbol must not contain pattern
                 // characters such as 0, #, ., % or ;, because they would be read as part of the
                 // format instead of being printed.
-                this.xrLabel12.TextFormatString = "{0:" + Cur + "0.00}";
-                this.xrLabel16.TextFormatString = "{0:" + Cur + "0.00}";
-                this.xrLabel19.TextFormatString = "{0:" + Cur + "0.00}";
-                this.xrLabel22.TextFormatString = "{0:" + Cur + "0.00}";
-                this.Expenses.TextFormatString = "{0:" + Cur + "0.00}";
-                this.FloatAmt.TextFormatString = "{0:" + Cur + "0.00}";
-                this.VatAmount.TextFormatString = "{0:" + Cur + "0.00}";
-                this.Profit.TextFormatString = "{0:" + Cur + "0.00}";
-                this.xrLabel33.TextFormatString = "{0:" + Cur + "0.00}";
-                this.xrLabel1.TextFormatString = "{0:" + Cur + "0.00}";
-                this.label2.TextFormatString = "{0:" + Cur + "0.00}";
-                this.label6.TextFormatString = "{0:" + Cur + "0.00}";
-                this.label10.TextFormatString = "{0:" + Cur + "0.00}";
-                this.xrLabel19.TextFormatString = "{0:" + Cur + "0.00}";
-                this.label12.TextFormatString = "{0:" + Cur + "0.00}";
-                this.label15.TextFormatString = "{0:" + Cur + "0.00}";
+                this.xrLabel12.TextFormatString = "{0:" + currency + "0.00}";
+                this.xrLabel16.TextFormatString = "{0:" + currency + "0.00}";
+                this.xrLabel19.TextFormatString = "{0:" + currency + "0.00}";
+                this.xrLabel22.TextFormatString = "{0:" + currency + "0.00}";
+                this.Expenses.TextFormatString = "{0:" + currency + "0.00}";
+                this.FloatAmt.TextFormatString = "{0:" + currency + "0.00}";
+                this.VatAmount.TextFormatString = "{0:" + currency + "0.00}";
+                this.Profit.TextFormatString = "{0:" + currency + "0.00}";
+                this.xrLabel33.TextFormatString = "{0:" + currency + "0.00}";
+                this.xrLabel1.TextFormatString = "{0:" + currency + "0.00}";
+                this.label2.TextFormatString = "{0:" + currency + "0.00}";
+                this.label6.TextFormatString = "{0:" + currency + "0.00}";
+                this.label10.TextFormatString = "{0:" + currency + "0.00}";
+                this.xrLabel19.TextFormatString = "{0:" + currency + "0.00}";
+                this.label12.TextFormatString = "{0:" + currency + "0.00}";
+                this.label15.TextFormatString = "{0:" + currency + "0.00}";
                 // Convert.ToBoolean turns a null parameter into false, so a missing ShowCusPay
                 // hides customer payments. A string other than "True" or "False" throws, and the
                 // catch leaves the section visible.

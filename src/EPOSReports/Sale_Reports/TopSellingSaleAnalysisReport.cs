@@ -115,11 +115,11 @@ namespace EPOSReports.Sale_Reports
             {
                 // A null parameter throws here, and the empty catch then leaves both labels on
                 // their designer format.
-                string CURR = Parameters["Currency"].Value.ToString();
+                string currency = Parameters["Currency"].Value.ToString();
                 // The symbol becomes a literal prefix in a custom numeric format: "£" gives
                 // "{0:£0.00}", so 12.5 prints as "£12.50".
-                xrLabel9.TextFormatString = "{0:" + CURR + "0.00}";
-                xrLabel14.TextFormatString = "{0:" + CURR + "0.00}";
+                xrLabel9.TextFormatString = "{0:" + currency + "0.00}";
+                xrLabel14.TextFormatString = "{0:" + currency + "0.00}";
             }
             catch { }
         }

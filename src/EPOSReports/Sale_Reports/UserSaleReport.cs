@@ -148,13 +148,13 @@ namespace EPOSReports.Sale_Reports
             {
                 // A null parameter throws here, and the empty catch then leaves all four labels on
                 // their designer format.
-                string CURR = Parameters["Currency"].Value.ToString();
+                string currency = Parameters["Currency"].Value.ToString();
                 // The symbol becomes a literal prefix in a custom numeric format: "€" gives
                 // "{0:€0.00}", so 3 prints as "€3.00".
-                xrLabel6.TextFormatString = "{0:" + CURR + "0.00}";
-                xrLabel9.TextFormatString = "{0:" + CURR + "0.00}";
-                xrLabel10.TextFormatString = "{0:" + CURR + "0.00}";
-                xrLabel12.TextFormatString = "{0:" + CURR + "0.00}";
+                xrLabel6.TextFormatString = "{0:" + currency + "0.00}";
+                xrLabel9.TextFormatString = "{0:" + currency + "0.00}";
+                xrLabel10.TextFormatString = "{0:" + currency + "0.00}";
+                xrLabel12.TextFormatString = "{0:" + currency + "0.00}";
 
             }
             catch { }

@@ -77,9 +77,9 @@ namespace EPOSReports.Sale_Reports
             {
                 // The currency symbol becomes a literal prefix in a custom format: "£" gives
                 // "{0:£0.00}", so 12.5 prints as £12.50.
-                var curr = Parameters["Currency"].Value.ToString();
-                this.xrLabel11.TextFormatString = "{0:" + curr + "0.00}";
-                this.xrLabel37.TextFormatString = "{0:" + curr + "0.00}";
+                var currency = Parameters["Currency"].Value.ToString();
+                this.xrLabel11.TextFormatString = "{0:" + currency + "0.00}";
+                this.xrLabel37.TextFormatString = "{0:" + currency + "0.00}";
             }
             catch { }
         }

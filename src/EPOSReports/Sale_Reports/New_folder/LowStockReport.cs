@@ -19,21 +19,21 @@ namespace EPOSReports.Sale_Reports.New_folder
         {
             try
             {
-                var tbx = Parameters["Type"].Value.ToString();
+                var type = Parameters["Type"].Value.ToString();
 
-                if (tbx == "Departments")
+                if (type == "Departments")
                 {
                     // Departments: only the department group header prints, and Detail1 is hidden.
                     this.GroupHeaderSupplier.Visible = false;
                     this.Detail1.Visible = false;
                 }
-                else if (tbx == "Products")
+                else if (type == "Products")
                 {
                     // Products: both group headers are hidden, so only Detail1 prints.
                     this.GroupHeaderSupplier.Visible = false;
                     this.GroupHeaderDepartment.Visible = false;
                 }
-                else if (tbx == "Suppliers")
+                else if (type == "Suppliers")
                 {
                     // Suppliers: only the supplier group header prints, and Detail1 is hidden.
                     this.GroupHeaderDepartment.Visible = false;

@@ -83,14 +83,14 @@ namespace EPOSReports.Sale_Reports.Sale_Reports
             {
                 // The symbol is inserted raw into custom numeric formats, so characters such as 0,
                 // #, . or % in it would act as format codes rather than text.
-                var c = Parameters["Currency"].Value.ToString();
+                var currency = Parameters["Currency"].Value.ToString();
                 // With "£" and 2.5 this prints "1: £2.50".
-                xrLabel8.TextFormatString = "1: {0:" + c + "0.00}";
-                xrLabel10.TextFormatString = "2: {0:" + c + "0.00}";
-                xrLabel12.TextFormatString = "5: {0:" + c + "0.00}";
-                xrLabel14.TextFormatString = "10: {0:" + c + "0.00}";
-                xrLabel16.TextFormatString = "20: {0:" + c + "0.00}";
-                xrLabel18.TextFormatString = "50: {0:" + c + "0.00}";
+                xrLabel8.TextFormatString = "1: {0:" + currency + "0.00}";
+                xrLabel10.TextFormatString = "2: {0:" + currency + "0.00}";
+                xrLabel12.TextFormatString = "5: {0:" + currency + "0.00}";
+                xrLabel14.TextFormatString = "10: {0:" + currency + "0.00}";
+                xrLabel16.TextFormatString = "20: {0:" + currency + "0.00}";
+                xrLabel18.TextFormatString = "50: {0:" + currency + "0.00}";
                 // These lines show the bound value as is, without the currency symbol.
                 xrLabel7.TextFormatString = "1 P: {0}";
                 xrLabel9.TextFormatString = "2 P: {0}";
@@ -98,9 +98,9 @@ namespace EPOSReports.Sale_Reports.Sale_Reports
                 xrLabel13.TextFormatString = "10 P: {0}";
                 xrLabel15.TextFormatString = "20 P: {0}";
                 xrLabel17.TextFormatString = "50 P: {0}";
-                xrLabel20.TextFormatString = "{0:" + c + "0.00}";
-                xrLabel22.TextFormatString = "{0:" + c + "0.00}";
-                xrLabel24.TextFormatString = "{0:" + c + "0.00}";
+                xrLabel20.TextFormatString = "{0:" + currency + "0.00}";
+                xrLabel22.TextFormatString = "{0:" + currency + "0.00}";
+                xrLabel24.TextFormatString = "{0:" + currency + "0.00}";
             }
             catch
             {

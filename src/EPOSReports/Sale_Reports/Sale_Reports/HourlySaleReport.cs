@@ -85,9 +85,9 @@ namespace EPOSReports.Sale_Reports.Sale_Reports
             {
                 // The symbol is inserted raw into the formats. With "£", 12.5 prints "£12.50", but
                 // 0, #, . or % in the symbol would act as format codes.
-                var c = Parameters["Currency"].Value.ToString();
-                xrLabel10.TextFormatString = "{0:" + c + "0.00}";
-                xrLabel12.TextFormatString = "{0:" + c + "0.00}";
+                var currency = Parameters["Currency"].Value.ToString();
+                xrLabel10.TextFormatString = "{0:" + currency + "0.00}";
+                xrLabel12.TextFormatString = "{0:" + currency + "0.00}";
             }
             catch
             {

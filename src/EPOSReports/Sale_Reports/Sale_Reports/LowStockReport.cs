@@ -70,21 +70,20 @@ namespace EPOSReports.Sale_Reports.Sale_Reports
         {
             try
             {
-                // This is read by name through the Parameters collection and shadows the Type
-                // field. The comparisons below are exact and case-sensitive, so "products" matches
-                // none of them.
-                var Type = this.Parameters["Type"].Value.ToString();
-                if (Type == "Departments")
+                // This is read by name through the Parameters collection. The comparisons below are
+                // exact and case-sensitive, so "products" matches none of them.
+                var type = this.Parameters["Type"].Value.ToString();
+                if (type == "Departments")
                 {
                     GroupHeaderSupplier.Visible = false;
                     Detail1.Visible = false;
                 }
-                else if (Type == "Products")
+                else if (type == "Products")
                 {
                     GroupHeaderSupplier.Visible = false;
                     GroupHeaderDepartment.Visible = false;
                 }
-                else if (Type == "Suppliers")
+                else if (type == "Suppliers")
                 {
                     GroupHeaderDepartment.Visible = false;
                     Detail1.Visible = false;

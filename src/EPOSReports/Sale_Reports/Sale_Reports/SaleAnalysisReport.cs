@@ -231,18 +231,18 @@ namespace EPOSReports.Sale_Reports.Sale_Reports
         {
             try
             {
-                var Currenc = this.Parameters["Currency"].Value.ToString();
+                var currency = this.Parameters["Currency"].Value.ToString();
                 // The symbol is placed unquoted into a custom numeric format. With "£", 12.5
                 // prints as "£12.50" and 3.456 prints as "£3.46". Characters such as 0, #, ., % or
                 // ; in the symbol are read as format codes rather than printed. The decimal point
                 // follows the current culture. A null parameter value throws here, and the labels
                 // then keep their designed format.
-                this.xrLabel9.TextFormatString = "{0:" + $"{Currenc}" + "0.00}";
-                this.xrLabel14.TextFormatString = "{0:" + $"{Currenc}" + "0.00}";
-                this.xrLabel15.TextFormatString = "{0:" + $"{Currenc}" + "0.00}";
-                this.xrLabel22.TextFormatString = "{0:" + $"{Currenc}" + "0.00}";
-                this.xrLabel6.TextFormatString = "{0:" + $"{Currenc}" + "0.00}";
-                this.xrLabel29.TextFormatString = "{0:" + $"{Currenc}" + "0.00}";
+                this.xrLabel9.TextFormatString = "{0:" + currency + "0.00}";
+                this.xrLabel14.TextFormatString = "{0:" + currency + "0.00}";
+                this.xrLabel15.TextFormatString = "{0:" + currency + "0.00}";
+                this.xrLabel22.TextFormatString = "{0:" + currency + "0.00}";
+                this.xrLabel6.TextFormatString = "{0:" + currency + "0.00}";
+                this.xrLabel29.TextFormatString = "{0:" + currency + "0.00}";
             }
             catch
             { }

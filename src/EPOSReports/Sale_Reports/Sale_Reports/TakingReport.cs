@@ -285,25 +285,25 @@ namespace EPOSReports.Sale_Reports.Sale_Reports
             try
             {
 
-                string Cur= this.Parameters["Currency"].Value.ToString();
-                // Cur goes straight into a custom numeric format, so with Cur "£" the string is
+                string currency = this.Parameters["Currency"].Value.ToString();
+                // The currency goes straight into a custom numeric format, so with "£" the string is
                 // "{0:£0.00}" and 12.5 prints as "£12.50". The same pattern is used for every
                 // amount label below.
-                xrLabel12.TextFormatString = "{0:" + Cur + "0.00}";
-                xrLabel16.TextFormatString = "{0:" + Cur + "0.00}";
-                xrLabel19.TextFormatString = "{0:" + Cur + "0.00}";
-                xrLabel22.TextFormatString = "{0:" + Cur + "0.00}";
-                Expenses.TextFormatString = "{0:" + Cur + "0.00}";
-                FloatAmt.TextFormatString = "{0:" + Cur + "0.00}";
-                VatAmount.TextFormatString = "{0:" + Cur + "0.00}";
-                Profit.TextFormatString = "{0:" + Cur + "0.00}";
-                xrLabel33.TextFormatString = "{0:" + Cur + "0.00}";
-                xrLabel1.TextFormatString = "{0:" + Cur + "0.00}";
-                label2.TextFormatString = "{0:" + Cur + "0.00}";
-                label6.TextFormatString = "{0:" + Cur + "0.00}";
-                label10.TextFormatString = "{0:" + Cur + "0.00}";
-                label12.TextFormatString = "{0:" + Cur + "0.00}";
-                label15.TextFormatString = "{0:" + Cur + "0.00}";
+                xrLabel12.TextFormatString = "{0:" + currency + "0.00}";
+                xrLabel16.TextFormatString = "{0:" + currency + "0.00}";
+                xrLabel19.TextFormatString = "{0:" + currency + "0.00}";
+                xrLabel22.TextFormatString = "{0:" + currency + "0.00}";
+                Expenses.TextFormatString = "{0:" + currency + "0.00}";
+                FloatAmt.TextFormatString = "{0:" + currency + "0.00}";
+                VatAmount.TextFormatString = "{0:" + currency + "0.00}";
+                Profit.TextFormatString = "{0:" + currency + "0.00}";
+                xrLabel33.TextFormatString = "{0:" + currency + "0.00}";
+                xrLabel1.TextFormatString = "{0:" + currency + "0.00}";
+                label2.TextFormatString = "{0:" + currency + "0.00}";
+                label6.TextFormatString = "{0:" + currency + "0.00}";
+                label10.TextFormatString = "{0:" + currency + "0.00}";
+                label12.TextFormatString = "{0:" + currency + "0.00}";
+                label15.TextFormatString = "{0:" + currency + "0.00}";
 
                 // Convert.ToBoolean returns false for a null value, so an unset ShowCusPay also
                 // hides customer payments. This hides DetailReport1 whatever its own handler

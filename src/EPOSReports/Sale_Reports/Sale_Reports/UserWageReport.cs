@@ -109,9 +109,9 @@ namespace EPOSReports.Sale_Reports.Sale_Reports
         // The Currency text is spliced into a custom numeric format, so "£" gives "{0:£0.00}" and
         // 12.5 prints as £12.50. If the parameter value is null, ToString throws here and the
         // catch leaves both labels with their layout format.
-        string str = this.Parameters["Currency"].Value.ToString();
-        this.xrLabel11.TextFormatString = "{0:" + str + "0.00}";
-        this.xrLabel37.TextFormatString = "{0:" + str + "0.00}";
+        string currency = this.Parameters["Currency"].Value.ToString();
+        this.xrLabel11.TextFormatString = "{0:" + currency + "0.00}";
+        this.xrLabel37.TextFormatString = "{0:" + currency + "0.00}";
       }
       catch
       {

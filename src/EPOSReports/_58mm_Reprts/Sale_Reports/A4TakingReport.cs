@@ -223,25 +223,25 @@ namespace EPOSReports._58mm_Reprts.Sale_Reports
             {
                 // A null Currency value throws here, and the catch then skips every format below
                 // and the ShowCusPay check too.
-                var currancy = Parameters["Currency"].Value.ToString();
+                var currency = Parameters["Currency"].Value.ToString();
 
                 // The sign is pasted into a custom numeric format as literal text, e.g. "£" gives
                 // "{0:£0.00}", so 12.5 prints as "£12.50" and 3 as "£3.00".
-                xrLabel12.TextFormatString = "{0:" + currancy + "0.00}";
-                xrLabel16.TextFormatString = "{0:" + currancy + "0.00}";
-                xrLabel19.TextFormatString = "{0:" + currancy + "0.00}";
-                xrLabel22.TextFormatString = "{0:" + currancy + "0.00}";
-                Expenses.TextFormatString = "{0:" + currancy + "0.00}";
-                FloatAmt.TextFormatString = "{0:" + currancy + "0.00}";
-                VatAmount.TextFormatString = "{0:" + currancy + "0.00}";
-                Profit.TextFormatString = "{0:" + currancy + "0.00}";
-                xrLabel33.TextFormatString = "{0:" + currancy + "0.00}";
-                xrLabel1.TextFormatString = "{0:" + currancy + "0.00}";
-                label2.TextFormatString = "{0:" + currancy + "0.00}";
-                label6.TextFormatString = "{0:" + currancy + "0.00}";
-                label10.TextFormatString = "{0:" + currancy + "0.00}";
-                label12.TextFormatString = "{0:" + currancy + "0.00}";
-                label15.TextFormatString = "{0:" + currancy + "0.00}";
+                xrLabel12.TextFormatString = "{0:" + currency + "0.00}";
+                xrLabel16.TextFormatString = "{0:" + currency + "0.00}";
+                xrLabel19.TextFormatString = "{0:" + currency + "0.00}";
+                xrLabel22.TextFormatString = "{0:" + currency + "0.00}";
+                Expenses.TextFormatString = "{0:" + currency + "0.00}";
+                FloatAmt.TextFormatString = "{0:" + currency + "0.00}";
+                VatAmount.TextFormatString = "{0:" + currency + "0.00}";
+                Profit.TextFormatString = "{0:" + currency + "0.00}";
+                xrLabel33.TextFormatString = "{0:" + currency + "0.00}";
+                xrLabel1.TextFormatString = "{0:" + currency + "0.00}";
+                label2.TextFormatString = "{0:" + currency + "0.00}";
+                label6.TextFormatString = "{0:" + currency + "0.00}";
+                label10.TextFormatString = "{0:" + currency + "0.00}";
+                label12.TextFormatString = "{0:" + currency + "0.00}";
+                label15.TextFormatString = "{0:" + currency + "0.00}";
 
                 // A null ShowCusPay converts to false, so customer payments are hidden unless the
                 // parameter is explicitly true.
