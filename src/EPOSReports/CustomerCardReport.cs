@@ -65,8 +65,7 @@ namespace EPOSReports
         {
             try
             {
-                var aa = GetCurrentColumnValue("StoreImg");
-                if (aa == null)
+                if (GetCurrentColumnValue("StoreImg") == null)
                 {
                     xrPictureBox1.Visible = false;
                 }
@@ -82,8 +81,7 @@ namespace EPOSReports
         {
             try
             {
-                var aa = GetCurrentColumnValue("StoreImg");
-                if (aa != null)
+                if (GetCurrentColumnValue("StoreImg") != null)
                 {
                     e.Cancel = true;
                 }
@@ -99,32 +97,32 @@ namespace EPOSReports
         {
             try
             {
-                var aa = GetCurrentColumnValue("City");
-                if (aa == null || string.IsNullOrEmpty(aa.ToString()))
+                var value = GetCurrentColumnValue("City");
+                if (value == null || string.IsNullOrEmpty(value.ToString()))
                 {
                     xrLabel4.Visible = false;
                 }
 
-                aa = GetCurrentColumnValue("Postcode");
-                if (aa == null || string.IsNullOrEmpty(aa.ToString()))
+                value = GetCurrentColumnValue("Postcode");
+                if (value == null || string.IsNullOrEmpty(value.ToString()))
                 {
                     xrLabel85.Visible = false;
                 }
 
-                aa = GetCurrentColumnValue("Tel");
-                if (aa == null || string.IsNullOrEmpty(aa.ToString()))
+                value = GetCurrentColumnValue("Tel");
+                if (value == null || string.IsNullOrEmpty(value.ToString()))
                 {
                     xrLabel86.Visible = false;
                 }
 
-                aa = GetCurrentColumnValue("TaxNo");
-                if (aa == null || string.IsNullOrEmpty(aa.ToString()))
+                value = GetCurrentColumnValue("TaxNo");
+                if (value == null || string.IsNullOrEmpty(value.ToString()))
                 {
                     xrLabel88.Visible = false;
                 }
 
-                aa = GetCurrentColumnValue("WebAddress");
-                if (aa == null || string.IsNullOrEmpty(aa.ToString()))
+                value = GetCurrentColumnValue("WebAddress");
+                if (value == null || string.IsNullOrEmpty(value.ToString()))
                 {
                     xrLabel87.Visible = false;
                 }

@@ -115,9 +115,7 @@ namespace EPOSReports._58mm_Reprts {
             {
                 // This check and the one on xrLabel24 are opposites. The picture prints only when
                 // StoreImg has a value, and the label prints only when it does not.
-                var val = this.GetCurrentColumnValue("StoreImg");
-
-                if (val is null)
+                if (this.GetCurrentColumnValue("StoreImg") is null)
                 {
                     xrPictureBox1.Visible = false;
                 }
@@ -129,8 +127,7 @@ namespace EPOSReports._58mm_Reprts {
         {
             try
             {
-                var val = this.GetCurrentColumnValue("StoreImg");
-                if (val != null)
+                if (this.GetCurrentColumnValue("StoreImg") != null)
                 {
                     // Cancelling BeforePrint suppresses only this label, not the rest of the band.
                     e.Cancel = true;
@@ -153,32 +150,32 @@ namespace EPOSReports._58mm_Reprts {
         {
             try
             {
-                var val1 = this.GetCurrentColumnValue("City");
-                var val2 = this.GetCurrentColumnValue("Postcode");
-                var val3 = this.GetCurrentColumnValue("Tel");
-                var val4 = this.GetCurrentColumnValue("TaxNo");
-                var val5 = this.GetCurrentColumnValue("WebAddress");
+                var city = this.GetCurrentColumnValue("City");
+                var postcode = this.GetCurrentColumnValue("Postcode");
+                var tel = this.GetCurrentColumnValue("Tel");
+                var taxNo = this.GetCurrentColumnValue("TaxNo");
+                var webAddress = this.GetCurrentColumnValue("WebAddress");
 
 
                 // Null values and values whose text is empty are treated alike. Each empty field
                 // hides only its own label.
-                if (val1 is null || string.IsNullOrEmpty(val1.ToString()))
+                if (city is null || string.IsNullOrEmpty(city.ToString()))
                 {
                     xrLabel4.Visible = false;
                 }
-                if (val2 is null || string.IsNullOrEmpty(val2.ToString()))
+                if (postcode is null || string.IsNullOrEmpty(postcode.ToString()))
                 {
                     xrLabel85.Visible = false;
                 }
-                if (val3 is null || string.IsNullOrEmpty(val3.ToString()))
+                if (tel is null || string.IsNullOrEmpty(tel.ToString()))
                 {
                     xrLabel86.Visible = false;
                 }
-                if (val4 is null || string.IsNullOrEmpty(val4.ToString()))
+                if (taxNo is null || string.IsNullOrEmpty(taxNo.ToString()))
                 {
                     xrLabel88.Visible = false;
                 }
-                if (val5 is null || string.IsNullOrEmpty(val5.ToString()))
+                if (webAddress is null || string.IsNullOrEmpty(webAddress.ToString()))
                 {
                     xrLabel87.Visible = false;
                 }
@@ -243,10 +240,10 @@ namespace EPOSReports._58mm_Reprts {
         {
             try
             {
-                var val = DetailReport4.GetCurrentColumnValue("TransactionNumber");
+                var transactionNumber = DetailReport4.GetCurrentColumnValue("TransactionNumber");
                 // A missing, zero or negative TransactionNumber hides the payment transactions
                 // section. Non-numeric text throws, is caught, and leaves the section visible.
-                if (val == null || System.Convert.ToInt32(val) <= 0)
+                if (transactionNumber == null || System.Convert.ToInt32(transactionNumber) <= 0)
                 {
                     DetailReport4.Visible = false;
                 }

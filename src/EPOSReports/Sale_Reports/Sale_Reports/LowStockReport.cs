@@ -104,8 +104,7 @@ namespace EPOSReports.Sale_Reports.Sale_Reports
         {
             try
             {
-                var StoreImg = GetCurrentColumnValue("StoreImg");
-                if (StoreImg == null)
+                if (GetCurrentColumnValue("StoreImg") == null)
                 {
 
                     xrPictureBox1.Visible = false;
@@ -128,8 +127,7 @@ namespace EPOSReports.Sale_Reports.Sale_Reports
         {
             try
             {
-                var StoreImg = GetCurrentColumnValue("StoreImg");
-                if (StoreImg != null)
+                if (GetCurrentColumnValue("StoreImg") != null)
                 {
                     e.Cancel = true;
 
@@ -153,8 +151,8 @@ namespace EPOSReports.Sale_Reports.Sale_Reports
         {
             try
             {
-                var City = GetCurrentColumnValue("City");
-                if ((City == null) || string.IsNullOrEmpty(City.ToString()))
+                var city = GetCurrentColumnValue("City");
+                if ((city == null) || string.IsNullOrEmpty(city.ToString()))
                 {
                     xrLabel4.Visible = false;
                 }

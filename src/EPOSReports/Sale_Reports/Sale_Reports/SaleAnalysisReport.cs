@@ -101,8 +101,7 @@ namespace EPOSReports.Sale_Reports.Sale_Reports
         {
             try
             {
-                var StoreImg = GetCurrentColumnValue("StoreImg");
-                if (StoreImg == null)
+                if (GetCurrentColumnValue("StoreImg") == null)
                 {
 
                     xrPictureBox1.Visible = false;
@@ -124,8 +123,7 @@ namespace EPOSReports.Sale_Reports.Sale_Reports
         {
             try
             {
-                var StoreImg = GetCurrentColumnValue("StoreImg");
-                if (StoreImg != null)
+                if (GetCurrentColumnValue("StoreImg") != null)
                 {
                     e.Cancel = true;
 
@@ -148,8 +146,8 @@ namespace EPOSReports.Sale_Reports.Sale_Reports
         {
             try
             {
-                var City = GetCurrentColumnValue("City");
-                if ((City == null) || string.IsNullOrEmpty(City.ToString()))
+                var city = GetCurrentColumnValue("City");
+                if ((city == null) || string.IsNullOrEmpty(city.ToString()))
                 {
                     xrLabel4.Visible = false;
                 }
@@ -194,8 +192,8 @@ namespace EPOSReports.Sale_Reports.Sale_Reports
         {
             try
             {
-                var Product = DetailReport1.GetCurrentColumnValue("Product");
-                if ((Product == null) || (Product.ToString() == string.Empty))
+                var product = DetailReport1.GetCurrentColumnValue("Product");
+                if ((product == null) || (product.ToString() == string.Empty))
                 {
                     DetailReport1.Visible = false;
                 }
@@ -214,8 +212,8 @@ namespace EPOSReports.Sale_Reports.Sale_Reports
         {
             try
             {
-                var Product = DetailReport2.GetCurrentColumnValue("Product");
-                if ((Product == null) || (Product.ToString() == string.Empty))
+                var product = DetailReport2.GetCurrentColumnValue("Product");
+                if ((product == null) || (product.ToString() == string.Empty))
                 {
                     DetailReport2.Visible = false;
                 }

@@ -181,8 +181,7 @@ namespace EPOSReports._58mm_Reprts.Sale_Reports
         {
             try
             {
-                var logoObj = GetCurrentColumnValue("StoreImg");
-                if (logoObj == null) { xrPictureBox1.Visible = false; }
+                if (GetCurrentColumnValue("StoreImg") == null) { xrPictureBox1.Visible = false; }
             }
             catch { }
         }
@@ -195,8 +194,7 @@ namespace EPOSReports._58mm_Reprts.Sale_Reports
         {
             try
             {
-                var logoObj = GetCurrentColumnValue("StoreImg");
-                if (logoObj != null) { e.Cancel = true; }
+                if (GetCurrentColumnValue("StoreImg") != null) { e.Cancel = true; }
             }
             catch { }
         }
@@ -205,21 +203,21 @@ namespace EPOSReports._58mm_Reprts.Sale_Reports
         {
             try
             {
-                var xCity = GetCurrentColumnValue("City");
-                var xPostcode = GetCurrentColumnValue("Postcode");
-                var xTel = GetCurrentColumnValue("Tel");
-                var xTaxNo = GetCurrentColumnValue("TaxNo");
-                var xWebAddress = GetCurrentColumnValue("WebAddress");
+                var city = GetCurrentColumnValue("City");
+                var postcode = GetCurrentColumnValue("Postcode");
+                var tel = GetCurrentColumnValue("Tel");
+                var taxNo = GetCurrentColumnValue("TaxNo");
+                var webAddress = GetCurrentColumnValue("WebAddress");
 
                 // Null and empty text are treated alike, but text that is only spaces still prints
                 // its line.
-                if (xCity == null || string.IsNullOrEmpty(xCity.ToString())) { xrLabel4.Visible = false; }
-                if (xPostcode == null || string.IsNullOrEmpty(xPostcode.ToString())) { xrLabel85.Visible = false; }
-                if (xTel == null || string.IsNullOrEmpty(xTel.ToString())) { xrLabel86.Visible = false; }
+                if (city == null || string.IsNullOrEmpty(city.ToString())) { xrLabel4.Visible = false; }
+                if (postcode == null || string.IsNullOrEmpty(postcode.ToString())) { xrLabel85.Visible = false; }
+                if (tel == null || string.IsNullOrEmpty(tel.ToString())) { xrLabel86.Visible = false; }
                 // Labels pair with fields by name, not by number: TaxNo hides xrLabel88 and
                 // WebAddress hides xrLabel87.
-                if (xTaxNo == null || string.IsNullOrEmpty(xTaxNo.ToString())) { xrLabel88.Visible = false; }
-                if (xWebAddress == null || string.IsNullOrEmpty(xWebAddress.ToString())) { xrLabel87.Visible = false; }
+                if (taxNo == null || string.IsNullOrEmpty(taxNo.ToString())) { xrLabel88.Visible = false; }
+                if (webAddress == null || string.IsNullOrEmpty(webAddress.ToString())) { xrLabel87.Visible = false; }
             }
             catch { }
         }
