@@ -624,7 +624,6 @@ namespace EPOSReports {
         private void xrTable8_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e) {
             try
             {
-                this.DetailReport3.GetCurrentColumnValue("AuthCode")?.ToString();
                 if (string.IsNullOrEmpty(this.DetailReport3.GetCurrentColumnValue("AuthCode")?.ToString()))
                 {
                     xrTableCell36.Visible = false;
@@ -702,7 +701,7 @@ namespace EPOSReports {
         private void A4OrderReceipt_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e) {
             try{
                 string currency = this.Parameters["Currency"].Value.ToString();
-                bool TotQt = Convert.ToBoolean(this.Parameters["TotQt"].Value);
+                bool totQt = Convert.ToBoolean(this.Parameters["TotQt"].Value);
                 this.lineTotal.TextFormatString = "{0:"+currency+"0.00}";
                 xrTableCell10.TextFormatString  = "{0:"+currency+"0.00}";
                 xrTableCell16.TextFormatString  = "{0:"+currency+"0.00}";
@@ -718,7 +717,7 @@ namespace EPOSReports {
                 xrTableCell63.TextFormatString  = "{0:"+currency+"0.00}";
                 xrTableCell65.TextFormatString  = "{0:"+currency+"0.00}";
                 xrTableCell66.TextFormatString  = "{0:"+currency+"0.00}";
-                if(!TotQt) 
+                if(!totQt) 
                 { 
                     ReportFooter.Visible = false;
                     ReportFooter3.Visible = false;

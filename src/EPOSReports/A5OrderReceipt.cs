@@ -157,7 +157,6 @@ namespace EPOSReports
         {
             try
             {
-                var AuthCode = DetailReport3.GetCurrentColumnValue("AuthCode")?.ToString();
                 // A null or empty AuthCode hides the eleven card-payment cells.
                 if (string.IsNullOrEmpty(DetailReport3.GetCurrentColumnValue("AuthCode")?.ToString()))
                 {
@@ -246,7 +245,7 @@ namespace EPOSReports
             try
             {
                 var currency = Parameters["Currency"].Value.ToString();
-                var TotQt = Convert.ToBoolean(Parameters["TotQt"].Value);
+                var totQt = Convert.ToBoolean(Parameters["TotQt"].Value);
 
                 // The symbol is pasted into a custom numeric format, so "£" gives "{0:£0.00}" and
                 // 12.5 prints "£12.50". Any 0, #, ., % or quote inside currency is read as a
@@ -268,7 +267,7 @@ namespace EPOSReports
                 xrTableCell66.TextFormatString = "{0:" + currency + "0.00}";
 
                 // TotQt false hides both footer bands together.
-                if (!TotQt)
+                if (!totQt)
                 {
                     ReportFooter.Visible = false;
                     ReportFooter3.Visible = false;

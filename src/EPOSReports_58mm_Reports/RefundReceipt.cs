@@ -371,8 +371,7 @@ namespace EPOSReports_58mm_Reports {
 
                 // Convert.ToBoolean turns a null value into false, which hides the footer. Text
                 // other than "True" or "False" throws, and the footer then stays visible.
-                bool blnTotQt = Convert.ToBoolean(this.Parameters["TotQt"].Value);
-                if (!blnTotQt)
+                if (!Convert.ToBoolean(this.Parameters["TotQt"].Value))
                 {
                     ReportFooter.Visible = false;
                 }

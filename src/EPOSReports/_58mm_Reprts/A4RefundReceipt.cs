@@ -266,8 +266,7 @@ namespace EPOSReports._58mm_Reprts {
 
                 // Convert.ToBoolean returns false for a null value, so a missing TotQt hides the
                 // footer. Text other than "true" or "false" throws and leaves the footer shown.
-                bool TotQty = System.Convert.ToBoolean(Parameters["TotQt"].Value);
-                if (!TotQty)
+                if (!System.Convert.ToBoolean(Parameters["TotQt"].Value))
                 {
                     ReportFooter.Visible = false;
 
