@@ -35,16 +35,16 @@ namespace EPOSReports
         /// </summary>
         void InitializeComponent()
         {
-            DevExpress.XtraReports.ReportInitializer e = new(this, "EPOSReports.JobTokenReport.vsrepx");
-            topMarginBand1 = e.GetControl<DevExpress.XtraReports.UI.TopMarginBand>("topMarginBand1");
-            detailBand1 = e.GetControl<DevExpress.XtraReports.UI.DetailBand>("detailBand1");
-            bottomMarginBand1 = e.GetControl<DevExpress.XtraReports.UI.BottomMarginBand>("bottomMarginBand1");
-            ReportHeader = e.GetControl<DevExpress.XtraReports.UI.ReportHeaderBand>("ReportHeader");
-            label1 = e.GetControl<DevExpress.XtraReports.UI.XRLabel>("label1");
-            barCode1 = e.GetControl<DevExpress.XtraReports.UI.XRBarCode>("barCode1");
-            xrLabel4 = e.GetControl<DevExpress.XtraReports.UI.XRLabel>("xrLabel4");
-            Currency = e.GetParameter("Currency");
-            objectDataSource1 = e.GetDataSource<DevExpress.DataAccess.ObjectBinding.ObjectDataSource>("objectDataSource1");
+            DevExpress.XtraReports.ReportInitializer initializer = new(this, "EPOSReports.JobTokenReport.vsrepx");
+            topMarginBand1 = initializer.GetControl<DevExpress.XtraReports.UI.TopMarginBand>("topMarginBand1");
+            detailBand1 = initializer.GetControl<DevExpress.XtraReports.UI.DetailBand>("detailBand1");
+            bottomMarginBand1 = initializer.GetControl<DevExpress.XtraReports.UI.BottomMarginBand>("bottomMarginBand1");
+            ReportHeader = initializer.GetControl<DevExpress.XtraReports.UI.ReportHeaderBand>("ReportHeader");
+            label1 = initializer.GetControl<DevExpress.XtraReports.UI.XRLabel>("label1");
+            barCode1 = initializer.GetControl<DevExpress.XtraReports.UI.XRBarCode>("barCode1");
+            xrLabel4 = initializer.GetControl<DevExpress.XtraReports.UI.XRLabel>("xrLabel4");
+            Currency = initializer.GetParameter("Currency");
+            objectDataSource1 = initializer.GetDataSource<DevExpress.DataAccess.ObjectBinding.ObjectDataSource>("objectDataSource1");
             objectDataSource1.DataSource = typeof(EPOSReports.MainJob);
         }
         #endregion
