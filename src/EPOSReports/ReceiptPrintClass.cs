@@ -34,7 +34,7 @@ namespace EPOSReports
                 xtraReport.PrintingSystem.ShowPrintStatusDialog = false;
                 xtraReport.Print(PrinterName);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 throw;
             }
@@ -220,7 +220,7 @@ namespace EPOSReports
                     xtraReport.ShowPrintMarginsWarning = false;
                     xtraReport.PrintingSystem.ShowPrintStatusDialog = false;
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                 }
                 return xtraReport;
@@ -237,7 +237,7 @@ namespace EPOSReports
                     xtraReport.ShowPrintMarginsWarning = false;
                     xtraReport.PrintingSystem.ShowPrintStatusDialog = false;
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                 }
                 return xtraReport;
@@ -299,7 +299,7 @@ namespace EPOSReports
                 xtraReport.ShowPrintMarginsWarning = false;
                 xtraReport.PrintingSystem.ShowPrintStatusDialog = false;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
             return xtraReport;
@@ -320,7 +320,7 @@ namespace EPOSReports
                 xtraReport.PrintingSystem.ShowPrintStatusDialog = false;
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
             return xtraReport;
@@ -344,7 +344,7 @@ namespace EPOSReports
                 xtraReport.Print(PrinterName);
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return -1;
             }
@@ -770,7 +770,7 @@ namespace EPOSReports
                 xtraReport.PrintingSystem.ShowPrintStatusDialog = false;
                 xtraReport.Print(PrinterName);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return -1;
             }
@@ -794,7 +794,7 @@ namespace EPOSReports
                     xtraReport.CreateDocument();
                     xtraReport.PrintingSystem.ShowPrintStatusDialog = false;
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                 }
                 return xtraReport;
@@ -810,7 +810,7 @@ namespace EPOSReports
                     xtraReport.CreateDocument();
                     xtraReport.PrintingSystem.ShowPrintStatusDialog = false;
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                 }
                 return xtraReport;
@@ -833,7 +833,7 @@ namespace EPOSReports
                     xtraReport.CreateDocument();
                     xtraReport.PrintingSystem.ShowPrintStatusDialog = false;
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                 }
                 return xtraReport;
@@ -848,7 +848,7 @@ namespace EPOSReports
                     xtraReport.CreateDocument();
                     xtraReport.PrintingSystem.ShowPrintStatusDialog = false;
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                 }
                 return xtraReport;
@@ -871,7 +871,7 @@ namespace EPOSReports
                 xtraReport.PrintingSystem.ShowPrintStatusDialog = false;
                 xtraReport.Print(PrinterName);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return -1;
             }
@@ -894,7 +894,7 @@ namespace EPOSReports
                 xtraReport.PrintingSystem.ShowPrintStatusDialog = false;
                 xtraReport.Print(PrinterName);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return -1;
             }
@@ -917,7 +917,7 @@ namespace EPOSReports
                 xtraReport.PrintingSystem.ShowPrintStatusDialog = false;
                 xtraReport.Print(PrinterName);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return -1;
             }

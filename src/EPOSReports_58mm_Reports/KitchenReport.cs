@@ -129,7 +129,7 @@ namespace EPOSReports_58mm_Reports
                     this.xrPictureBox1.Visible = false;
                 }
             }
-            catch (Exception ex)  
+            catch (Exception)
             {
 
             }
@@ -149,7 +149,7 @@ namespace EPOSReports_58mm_Reports
                     e.Cancel = true;
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
             }
@@ -185,7 +185,7 @@ namespace EPOSReports_58mm_Reports
                     this.xrLabel87.Visible = false;
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
             }
@@ -257,7 +257,7 @@ namespace EPOSReports_58mm_Reports
                     xrLabel7.Visible = false;
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
             }
@@ -283,7 +283,7 @@ namespace EPOSReports_58mm_Reports
                     ReportFooter3.Visible = false;
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
             }

@@ -15,13 +15,13 @@ namespace EPOSReports_58mm_Reports
                 // both.
                 if (GetCurrentColumnValue("StoreImg") == null)  this.xrPictureBox1.Visible = false;
             }
-            catch {; }
+            catch { }
         }
         private void xrLabel2_BeforePrint(object sender, CancelEventArgs e) {
             try {
                 if (GetCurrentColumnValue("StoreImg") != null) e.Cancel = true;
             }
-            catch {; }
+            catch { }
         }
         private void ReportHeader_BeforePrint(object sender, CancelEventArgs e) {
             try {
@@ -32,7 +32,7 @@ namespace EPOSReports_58mm_Reports
                 if (GetCurrentColumnValue("TaxNo") == null || string.IsNullOrEmpty(GetCurrentColumnValue("TaxNo").ToString())) this.xrLabel88.Visible = false;
                 if (GetCurrentColumnValue("WebAddress") == null || string.IsNullOrEmpty(GetCurrentColumnValue("WebAddress").ToString())) this.xrLabel87.Visible = false;
             }
-            catch {; }
+            catch { }
         }
         private void DetailReport_BeforePrint(object sender, CancelEventArgs e) {
 
@@ -76,7 +76,7 @@ namespace EPOSReports_58mm_Reports
                     this.xrLabel7.Visible = false;
                 }
             }
-            catch {; }
+            catch { }
         }
 
         private void DetailReport3_BeforePrint(object sender, CancelEventArgs e) {  }
@@ -90,7 +90,7 @@ namespace EPOSReports_58mm_Reports
                     this.xrLabel35.Visible = false;
                 }
             }
-            catch {; }
+            catch { }
         }
         private void xrPanel3_BeforePrint(object sender, CancelEventArgs e) {
             try {
@@ -100,7 +100,7 @@ namespace EPOSReports_58mm_Reports
                     this.xrLabel39.Visible = false;
                 }
             }
-            catch {; }
+            catch { }
 
         }
         private void DetailReport4_BeforePrint(object sender, CancelEventArgs e) {
@@ -149,7 +149,7 @@ namespace EPOSReports_58mm_Reports
                 if (!Convert.ToBoolean(Parameters["TotQt"].Value))
                 { ReportFooter.Visible = false; }
             }
-            catch {; }
+            catch { }
         }
         private void label5_BeforePrint(object sender, CancelEventArgs e) { if(Convert.ToDouble(DetailReport2.GetCurrentColumnValue("OfferAmt")) <= 0) e.Cancel = true; }
         private void xrPanel2_BeforePrint_1(object sender, CancelEventArgs e) {
@@ -161,7 +161,7 @@ namespace EPOSReports_58mm_Reports
                 }
 
             }
-            catch {; }
+            catch { }
         }
 
         private void panel1_BeforePrint(object sender, CancelEventArgs e)
@@ -176,7 +176,7 @@ namespace EPOSReports_58mm_Reports
                     this.xrLabel35.Visible = false;
                 }
             }
-            catch {; }
+            catch { }
         }
     }
 }

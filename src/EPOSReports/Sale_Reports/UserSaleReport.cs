@@ -75,7 +75,7 @@ namespace EPOSReports.Sale_Reports
                     xrPictureBox1.Visible = false;
                 }
             }
-            catch { };
+            catch { }
 
         }
 
@@ -91,7 +91,7 @@ namespace EPOSReports.Sale_Reports
                     e.Cancel = true;
                 }
             }
-            catch { };
+            catch { }
         }
         private void ReportHeader_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
         {
