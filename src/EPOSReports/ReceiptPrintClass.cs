@@ -20,24 +20,17 @@ namespace EPOSReports
         public static void PrintHold(string PrinterName, List<MainLayawayClass> mainjob)
         {
             HoldReport xtraReport = new HoldReport();
-            try
-            {
-                xtraReport.DataSource = mainjob;
-                // ShowPrintMarginsWarning is assigned twice; the second assignment has no further
-                // effect.
-                xtraReport.ShowPrintMarginsWarning = false;
-                xtraReport.ShowPrintMarginsWarning = false;
-                // The document is built before Print so the pages exist when the job is sent.
-                xtraReport.CreateDocument();
-                // Set after CreateDocument so it applies to the printing system that Print uses,
-                // keeping the status dialog from appearing on the till.
-                xtraReport.PrintingSystem.ShowPrintStatusDialog = false;
-                xtraReport.Print(PrinterName);
-            }
-            catch (Exception)
-            {
-                throw;
-            }
+            xtraReport.DataSource = mainjob;
+            // ShowPrintMarginsWarning is assigned twice; the second assignment has no further
+            // effect.
+            xtraReport.ShowPrintMarginsWarning = false;
+            xtraReport.ShowPrintMarginsWarning = false;
+            // The document is built before Print so the pages exist when the job is sent.
+            xtraReport.CreateDocument();
+            // Set after CreateDocument so it applies to the printing system that Print uses,
+            // keeping the status dialog from appearing on the till.
+            xtraReport.PrintingSystem.ShowPrintStatusDialog = false;
+            xtraReport.Print(PrinterName);
         }
 
         /// <summary>
