@@ -21,9 +21,6 @@ namespace EPOSReports
         {
             HoldReport xtraReport = new HoldReport();
             xtraReport.DataSource = mainjob;
-            // ShowPrintMarginsWarning is assigned twice; the second assignment has no further
-            // effect.
-            xtraReport.ShowPrintMarginsWarning = false;
             xtraReport.ShowPrintMarginsWarning = false;
             // The document is built before Print so the pages exist when the job is sent.
             xtraReport.CreateDocument();

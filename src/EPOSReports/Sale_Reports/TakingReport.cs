@@ -383,7 +383,6 @@ namespace EPOSReports.Sale_Reports
                 this.label2.TextFormatString = "{0:" + currency + "0.00}";
                 this.label6.TextFormatString = "{0:" + currency + "0.00}";
                 this.label10.TextFormatString = "{0:" + currency + "0.00}";
-                this.xrLabel19.TextFormatString = "{0:" + currency + "0.00}";
                 this.label12.TextFormatString = "{0:" + currency + "0.00}";
                 this.label15.TextFormatString = "{0:" + currency + "0.00}";
                 // Convert.ToBoolean turns a null parameter into false, so a missing ShowCusPay
