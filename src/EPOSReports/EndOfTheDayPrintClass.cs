@@ -26,9 +26,7 @@ namespace EPOSReports
             // as "a4" or "80MM" falls through to the last branch rather than matching either size.
             if (ReportSize == "80mm")
             {
-                EPOSReports.Sale_Reports.TakingReport report = new EPOSReports.Sale_Reports.TakingReport()
-                {
-                };
+                EPOSReports.Sale_Reports.TakingReport report = new EPOSReports.Sale_Reports.TakingReport();
                 // The parameter lookups sit outside the try block. If the report layout has no
                 // parameter by this name, the indexer yields null and the exception reaches the
                 // caller instead of being swallowed below.
@@ -55,9 +53,7 @@ namespace EPOSReports
             }
             else if (ReportSize == "A4")
             {
-                A4TakingReport report = new A4TakingReport()
-                {
-                };
+                A4TakingReport report = new A4TakingReport();
                 report.Parameters["Currency"].Value = Currency;
                 report.Parameters["ShowCusPay"].Value = ShowCusPaym;
                 try
@@ -74,9 +70,7 @@ namespace EPOSReports
                 // Any size other than "80mm" or "A4" gets this third TakingReport layout, which
                 // sits in a different namespace from the 80mm one, so the two same-named classes
                 // must stay fully qualified.
-                EPOSReports.Sale_Reports.Sale_Reports.TakingReport report = new EPOSReports.Sale_Reports.Sale_Reports.TakingReport()
-                {
-                };
+                EPOSReports.Sale_Reports.Sale_Reports.TakingReport report = new EPOSReports.Sale_Reports.Sale_Reports.TakingReport();
                 report.Parameters["Currency"].Value = Currency;
                 report.Parameters["ShowCusPay"].Value = ShowCusPaym;
                 try
@@ -101,9 +95,7 @@ namespace EPOSReports
 
             if (ReportSize == "A4")
             {
-                A4SaleAnalysisReport report = new A4SaleAnalysisReport()
-                {
-                };
+                A4SaleAnalysisReport report = new A4SaleAnalysisReport();
                 report.Parameters["Currency"].Value = Currency;
                 try
                 {
@@ -116,9 +108,7 @@ namespace EPOSReports
             }
             else
             {
-                Sale_Reports.SaleAnalysisReport report = new Sale_Reports.SaleAnalysisReport()
-                {
-                };
+                Sale_Reports.SaleAnalysisReport report = new Sale_Reports.SaleAnalysisReport();
                 report.Parameters["Currency"].Value = Currency;
                 try
                 {
@@ -142,9 +132,7 @@ namespace EPOSReports
 
             if (ReportSize == "A4")
             {
-                Sale_Reports.CashUpReport report = new Sale_Reports.CashUpReport()
-                {
-                };
+                Sale_Reports.CashUpReport report = new Sale_Reports.CashUpReport();
                 report.Parameters["Currency"].Value = Currency;
                 try
                 {
@@ -157,9 +145,7 @@ namespace EPOSReports
             }
             else
             {
-                Sale_Reports.CashUpReport report = new Sale_Reports.CashUpReport()
-                {
-                };
+                Sale_Reports.CashUpReport report = new Sale_Reports.CashUpReport();
                 report.Parameters["Currency"].Value = Currency;
                 try
                 {
@@ -183,9 +169,7 @@ namespace EPOSReports
 
             if (ReportSize == "A4")
             {
-                Sale_Reports.UserSaleReport report = new Sale_Reports.UserSaleReport()
-                {
-                };
+                Sale_Reports.UserSaleReport report = new Sale_Reports.UserSaleReport();
                 report.Parameters["Currency"].Value = Currency;
                 try
                 {
@@ -198,9 +182,7 @@ namespace EPOSReports
             }
             else
             {
-                Sale_Reports.UserSaleReport report = new Sale_Reports.UserSaleReport()
-                {
-                };
+                Sale_Reports.UserSaleReport report = new Sale_Reports.UserSaleReport();
                 report.Parameters["Currency"].Value = Currency;
                 try
                 {
@@ -224,9 +206,7 @@ namespace EPOSReports
 
             if (ReportSize == "A4")
             {
-                A4HourlySaleReport report = new A4HourlySaleReport()
-                {
-                };
+                A4HourlySaleReport report = new A4HourlySaleReport();
                 report.Parameters["Currency"].Value = Currency;
                 try
                 {
@@ -239,9 +219,7 @@ namespace EPOSReports
             }
             else
             {
-                Sale_Reports.HourlySaleReport report = new Sale_Reports.HourlySaleReport()
-                {
-                };
+                Sale_Reports.HourlySaleReport report = new Sale_Reports.HourlySaleReport();
                 report.Parameters["Currency"].Value = Currency;
                 try
                 {
@@ -265,9 +243,7 @@ namespace EPOSReports
 
             if (ReportSize == "A4")
             {
-                A4TopSellingSaleAnalysisReport report = new A4TopSellingSaleAnalysisReport()
-                {
-                };
+                A4TopSellingSaleAnalysisReport report = new A4TopSellingSaleAnalysisReport();
                 report.Parameters["Currency"].Value = Currency;
                 try
                 {
@@ -280,9 +256,7 @@ namespace EPOSReports
             }
             else
             {
-                Sale_Reports.TopSellingSaleAnalysisReport report = new Sale_Reports.TopSellingSaleAnalysisReport()
-                {
-                };
+                Sale_Reports.TopSellingSaleAnalysisReport report = new Sale_Reports.TopSellingSaleAnalysisReport();
                 report.Parameters["Currency"].Value = Currency;
                 try
                 {
@@ -306,9 +280,7 @@ namespace EPOSReports
 
             if (ReportSize == "A4")
             {
-                Sale_Reports.Sale_Reports.UserWageReport report = new Sale_Reports.Sale_Reports.UserWageReport()
-                {
-                };
+                Sale_Reports.Sale_Reports.UserWageReport report = new Sale_Reports.Sale_Reports.UserWageReport();
                 report.Parameters["Currency"].Value = Currency;
                 try
                 {
@@ -321,9 +293,7 @@ namespace EPOSReports
             }
             else
             {
-                Sale_Reports.Sale_Reports.UserWageReport report = new Sale_Reports.Sale_Reports.UserWageReport()
-                {
-                };
+                Sale_Reports.Sale_Reports.UserWageReport report = new Sale_Reports.Sale_Reports.UserWageReport();
                 report.Parameters["Currency"].Value = Currency;
                 try
                 {
@@ -348,9 +318,7 @@ namespace EPOSReports
 
             if (ReportSize == "A4")
             {
-                A4LowStockReport report = new A4LowStockReport()
-                {
-                };
+                A4LowStockReport report = new A4LowStockReport();
                 report.Parameters["Currency"].Value = Currency;
                 report.Parameters["Type"].Value = Type;
                 report.Parameters["UserName"].Value = UserName;
@@ -365,9 +333,7 @@ namespace EPOSReports
             }
             else
             {
-                Sale_Reports.Sale_Reports.LowStockReport report = new Sale_Reports.Sale_Reports.LowStockReport()
-                {
-                };
+                Sale_Reports.Sale_Reports.LowStockReport report = new Sale_Reports.Sale_Reports.LowStockReport();
                 report.Parameters["Currency"].Value = Currency;
                 report.Parameters["Type"].Value = Type;
                 report.Parameters["UserName"].Value = UserName;
@@ -393,9 +359,7 @@ namespace EPOSReports
 
             if (ReportSize == "A4")
             {
-                A4CancelOrderHistoryReport report = new A4CancelOrderHistoryReport()
-                {
-                };
+                A4CancelOrderHistoryReport report = new A4CancelOrderHistoryReport();
                 report.Parameters["Currency"].Value = Currency;
                 report.Parameters["UserName"].Value = UserName;
                 try
@@ -409,9 +373,7 @@ namespace EPOSReports
             }
             else
             {
-                CancelOrderHistoryReport report = new CancelOrderHistoryReport()
-                {
-                };
+                CancelOrderHistoryReport report = new CancelOrderHistoryReport();
                 report.Parameters["Currency"].Value = Currency;
                 report.Parameters["UserName"].Value = UserName;
                 try
@@ -436,9 +398,7 @@ namespace EPOSReports
 
             if (ReportSize == "A4")
             {
-                A4CashDrawerHistoryReport report = new A4CashDrawerHistoryReport()
-                {
-                };
+                A4CashDrawerHistoryReport report = new A4CashDrawerHistoryReport();
                 report.Parameters["Currency"].Value = Currency;
                 report.Parameters["UserName"].Value = UserName;
                 try
@@ -452,9 +412,7 @@ namespace EPOSReports
             }
             else
             {
-                CashDrawerHistoryReport report = new CashDrawerHistoryReport()
-                {
-                };
+                CashDrawerHistoryReport report = new CashDrawerHistoryReport();
                 report.Parameters["Currency"].Value = Currency;
                 report.Parameters["UserName"].Value = UserName;
                 try
