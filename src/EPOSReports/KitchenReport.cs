@@ -118,7 +118,7 @@ namespace EPOSReports
 		private DevExpress.XtraReports.UI.XRLabel label21;
 		#endregion
 	
-	#region Undesigner generated code
+	#region Constructor and BeforePrint handlers
 	/// <summary>
 	/// The fields are null until InitializeComponent runs, so no handler can be used before the
 	/// constructor finishes.

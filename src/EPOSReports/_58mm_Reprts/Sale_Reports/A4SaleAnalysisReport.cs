@@ -86,7 +86,7 @@ namespace EPOSReports._58mm_Reprts.Sale_Reports
             InitializeComponent();
         }
 
-        #region 设计器相关
+        #region Designer generated code
 
         /// <summary>
         /// Controls, the Currency parameter and both data sources are looked up by name in the
@@ -169,9 +169,9 @@ namespace EPOSReports._58mm_Reprts.Sale_Reports
             objectDataSource1.DataSource = typeof(EPOSReports.MainSaleAnylysis);
         }
 
-        #endregion 设计器相关
+        #endregion
 
-        #region 条件隐藏与动态父子布局方法
+        #region BeforePrint handlers
 
         /// <summary>
         /// The picture is hidden only when StoreImg is null. If the column read fails, the catch
@@ -261,7 +261,7 @@ namespace EPOSReports._58mm_Reprts.Sale_Reports
             // money labels on their layout format.
             try
             {
-                // 设置金额格式化格式
+                // Set the money formats
                 string currency = Parameters["Currency"].Value.ToString();
 
                 // The symbol is literal text inside a custom numeric format, so with "£" the
@@ -276,6 +276,6 @@ namespace EPOSReports._58mm_Reprts.Sale_Reports
             catch { }
         }
 
-        #endregion 条件隐藏与动态父子布局方法
+        #endregion
     }
 }
