@@ -17,7 +17,7 @@ namespace EPOSReports.Tests;
 /// </summary>
 public class EndOfDayTests
 {
-    private const string Cur = "€";
+    private const string Currency = "€";
 
     // ------------------------------------------------------------------ shared data builders
 
@@ -79,20 +79,20 @@ public class EndOfDayTests
 
     private static EndOfTheDay Takings(bool zero)
     {
-        double v(double amount) => zero ? 0 : amount;
+        double OrZero(double amount) => zero ? 0 : amount;
         return Shop(new EndOfTheDay
         {
             paymentTypes = List(new PaymentType { PayMethod = "Cash", Qty = 3, Amount = 120.5 }, new PaymentType { PayMethod = "Card", Qty = 2, Amount = 80.25 }),
             grossSale = List(new GrossSale { Qty = 5, Amount = 200.75 }),
             netSale = List(new NetSale { Qty = 5, Amount = 167.29 }),
-            notPaidCustomer = List(new NotPaidCustomer { Qty = 1, Amount = v(15) }),
-            expensesClass = List(new ExpensesClass { ExpenseName = "Milk", Expenses = v(4.2) }, new ExpensesClass { ExpenseName = "Bread", Expenses = v(2.3) }),
-            todFloat = List(new TodFloat { FloatAmt = v(50) }),
-            vatCollected = List(new VatCollected { VatAmount = v(33.46) }),
-            profitClass = List(new ProfitClass { Profit = v(60.1) }),
+            notPaidCustomer = List(new NotPaidCustomer { Qty = 1, Amount = OrZero(15) }),
+            expensesClass = List(new ExpensesClass { ExpenseName = "Milk", Expenses = OrZero(4.2) }, new ExpensesClass { ExpenseName = "Bread", Expenses = OrZero(2.3) }),
+            todFloat = List(new TodFloat { FloatAmt = OrZero(50) }),
+            vatCollected = List(new VatCollected { VatAmount = OrZero(33.46) }),
+            profitClass = List(new ProfitClass { Profit = OrZero(60.1) }),
             customerPayment = List(new CustomerPayment { CustomerName = "Jane Doe", Paid = 25 }),
-            refundClasses = List(new TotalRefundClass { Qty = 1, Amount = v(9.99) }),
-            discounts = List(new TotalDiscount { Discount = v(3.5) }),
+            refundClasses = List(new TotalRefundClass { Qty = 1, Amount = OrZero(9.99) }),
+            discounts = List(new TotalDiscount { Discount = OrZero(3.5) }),
             vatDetails = List(new VatDetail { VatType = "Standard", Vat = 20, VatAmt = 30.12, NetTotal = 150.6, ShowVat = !zero }),
             totalCash = List(new TotalCash { CashinDrawer = 170.5 }),
             members = zero ? new List<MemberShipUsedClass>() : List(new MemberShipUsedClass { CustomerName = "Alice Member" }),
@@ -181,7 +181,7 @@ public class EndOfDayTests
     [InlineData("58mm")]
     public async Task TakingsPrintEverySectionWithTheCurrencyGiven(string size)
     {
-        var text = await Print(EndOfTheDayPrintClass.PrintReport("Till", List(Takings(zero: false)), Cur, true, size), "Takings");
+        var text = await Print(EndOfTheDayPrintClass.PrintReport("Till", List(Takings(zero: false)), Currency, true, size), "Takings");
 
         AssertShop(text, "Z Report");
         foreach (var expected in new[]
@@ -209,7 +209,7 @@ public class EndOfDayTests
     [InlineData("58mm")]
     public async Task TakingsLeaveOutZeroSectionsAndCustomerPaymentsWhenNotShown(string size)
     {
-        var text = await Print(EndOfTheDayPrintClass.PrintReport("Till", List(Takings(zero: true)), Cur, false, size), "Takings");
+        var text = await Print(EndOfTheDayPrintClass.PrintReport("Till", List(Takings(zero: true)), Currency, false, size), "Takings");
 
         Assert.Contains("€120.50", text);
         Assert.Contains("€200.75", text);
@@ -229,7 +229,7 @@ public class EndOfDayTests
     [InlineData("80mm", false)]
     public async Task SaleAnalysisPrintsSalesAndLeavesOutEmptyNotAndRefundSections(string size, bool notAndRefunds)
     {
-        var text = await Print(EndOfTheDayPrintClass.PrintReportSale("Till", SaleAnalysisData(notAndRefunds), Cur, size), "SaleAnalysis");
+        var text = await Print(EndOfTheDayPrintClass.PrintReportSale("Till", SaleAnalysisData(notAndRefunds), Currency, size), "SaleAnalysis");
 
         AssertShop(text, "Sale Analysis");
         Assert.Contains("Tea", text);
@@ -243,7 +243,7 @@ public class EndOfDayTests
     [Fact]
     public async Task CashupPrintsCoinAndNoteCountsAndTotals()
     {
-        var text = await Print(EndOfTheDayPrintClass.PrintCashupReport("Till", CashupData(), Cur, "A4"), "Cashup");
+        var text = await Print(EndOfTheDayPrintClass.PrintCashupReport("Till", CashupData(), Currency, "A4"), "Cashup");
 
         AssertShop(text, "Cash Up");
         foreach (var expected in new[] { "1 P: 10", "2 P: 5", "50 P: 1", "1: €12.00", "20: €40.00", "50: €50.00", "€160.45", "€50.00", "€110.45" })
@@ -257,7 +257,7 @@ public class EndOfDayTests
     [InlineData(false)]
     public async Task UserSalesPrintSalesPerUserAndRefundsOnlyWhenThereAreSome(bool refunds)
     {
-        var text = await Print(EndOfTheDayPrintClass.PrintUserSaleReport("Till", UserSaleData(refunds), Cur, "A4"), "UserSale");
+        var text = await Print(EndOfTheDayPrintClass.PrintUserSaleReport("Till", UserSaleData(refunds), Currency, "A4"), "UserSale");
 
         AssertShop(text, "Sales by User");
         Assert.Contains("€100.50", text);
@@ -272,7 +272,7 @@ public class EndOfDayTests
     [InlineData("80mm")]
     public async Task HourlySalesPrintEachHourAndTheTotal(string size)
     {
-        var text = await Print(EndOfTheDayPrintClass.PrintHourlySaleReport("Till", HourlyData(), Cur, size), "Hourly");
+        var text = await Print(EndOfTheDayPrintClass.PrintHourlySaleReport("Till", HourlyData(), Currency, size), "Hourly");
 
         AssertShop(text, "Hourly Sales");
         Assert.Contains("12 High Street", text);
@@ -287,7 +287,7 @@ public class EndOfDayTests
     [InlineData("80mm")]
     public async Task TopSellersPrintEachProductAndTheTotal(string size)
     {
-        var text = await Print(EndOfTheDayPrintClass.PrintReportTopSale("Till", TopSaleData(), Cur, size), "TopSale");
+        var text = await Print(EndOfTheDayPrintClass.PrintReportTopSale("Till", TopSaleData(), Currency, size), "TopSale");
 
         AssertShop(text, "Top Sellers");
         foreach (var expected in new[] { "Tea", "€25.50", "Coffee", "€24.00", "€49.50" })
@@ -299,7 +299,7 @@ public class EndOfDayTests
     [Fact]
     public async Task UserWagesGroupEachUsersShiftsUnderOneNameAndTotal()
     {
-        var text = await Print(EndOfTheDayPrintClass.PrintReportUserWage("Till", UserWageData(), Cur, "A4"), "UserWage");
+        var text = await Print(EndOfTheDayPrintClass.PrintReportUserWage("Till", UserWageData(), Currency, "A4"), "UserWage");
 
         AssertShop(text, "Wages", userName: false);
         foreach (var expected in new[] { "AB123456C", "€40.50", "€35.25", "Total Wage\n€75.75", "Total Wage\n€80.00" })
@@ -319,7 +319,7 @@ public class EndOfDayTests
     [InlineData("80mm", "Suppliers")]
     public async Task LowStockPrintsOnlyTheGroupingItsTypeAsksFor(string size, string type)
     {
-        var text = await Print(EndOfTheDayPrintClass.PrintReportLowStock("Till", LowStockData(), Cur, type, "Sam", size), "LowStock");
+        var text = await Print(EndOfTheDayPrintClass.PrintReportLowStock("Till", LowStockData(), Currency, type, "Sam", size), "LowStock");
 
         AssertShop(text, "Low Stock");
         Assert.Equal(type == "Departments", text.Contains("Department: Dairy") && text.Contains("Department: Bakery"));
@@ -335,7 +335,7 @@ public class EndOfDayTests
     [InlineData("80mm")]
     public async Task CancelledOrdersPrintEachOrderAndTheCount(string size)
     {
-        var text = await Print(EndOfTheDayPrintClass.PrintReportCancelOrder("Till", CancelData(), Cur, "Sam", size), "CancelOrder");
+        var text = await Print(EndOfTheDayPrintClass.PrintReportCancelOrder("Till", CancelData(), Currency, "Sam", size), "CancelOrder");
 
         AssertShop(text, "Cancelled Orders Report");
         foreach (var expected in new[] { "Order 1001", "01/05/2024", "Customer left", "Jane Doe", "Order 1002", "Wrong order", "Total Cancelled" })
@@ -350,7 +350,7 @@ public class EndOfDayTests
     [InlineData("80mm")]
     public async Task CashDrawerPrintsEachOpeningAndTheCount(string size)
     {
-        var text = await Print(EndOfTheDayPrintClass.PrintReportCashDrawer("Till", CashDrawerData(), Cur, "Sam", size), "CashDrawer");
+        var text = await Print(EndOfTheDayPrintClass.PrintReportCashDrawer("Till", CashDrawerData(), Currency, "Sam", size), "CashDrawer");
 
         AssertShop(text, "Cash Drawer Report");
         foreach (var expected in new[] { "01/05/2024", "10:15 Sam", "Change given", "16:40 Lee", "Float check" })
@@ -363,7 +363,7 @@ public class EndOfDayTests
     [Fact]
     public async Task ShopWithALogoPrintsThePictureInsteadOfItsName()
     {
-        var text = await Print(EndOfTheDayPrintClass.PrintReportCashDrawer("Till", CashDrawerData(new byte[] { 1 }), Cur, "Sam", "A4"), "CashDrawer");
+        var text = await Print(EndOfTheDayPrintClass.PrintReportCashDrawer("Till", CashDrawerData(new byte[] { 1 }), Currency, "Sam", "A4"), "CashDrawer");
 
         Assert.Contains("[picture]", text);
         Assert.DoesNotContain("Corner Shop", text);
@@ -392,7 +392,7 @@ public class EndOfDayTests
             "UserWage" => (new Sale_Reports.UserWageReport(), UserWageData(), "€75.75"),
             _ => (new Sale_Reports.New_folder.LowStockReport(), LowStockData(), "Butter"),
         };
-        report.Parameters["Currency"].Value = Cur;
+        report.Parameters["Currency"].Value = Currency;
         if (twin == "LowStock")
         {
             report.Parameters["Type"].Value = "Products";
